@@ -1,0 +1,168 @@
+namespace Inventor
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Dispatch-only COM interface for a sheet-metal fold feature; bindings go by DispId, and the
+    /// order of setter and getter inside a property carries no meaning.
+    /// </summary>
+    [ComImport]
+    [Guid("4594DFB7-06DB-4707-9F10-B42F740EE37D")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    public interface FoldFeature
+    {
+        [DispId(0x7f000003)]
+        ObjectTypeEnum Type
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [DispId(0x7f000003)]
+            get;
+        }
+
+        [DispId(0x7f000001)]
+        Application Application
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [DispId(0x7f000001)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
+        [DispId(0x7f000002)]
+        ComponentDefinition Parent
+        {
+            [return: MarshalAs(UnmanagedType.Interface)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [DispId(0x7f000002)]
+            get;
+        }
+
+        [DispId(0x7f000014)]
+        AttributeSets AttributeSets
+        {
+            [return: MarshalAs(UnmanagedType.Interface)]
+            [DispId(0x7f000014)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+        }
+
+        /// <summary>
+        /// The setter is declared before the getter; both use the same DispId, so the order has no
+        /// effect on dispatch.
+        /// </summary>
+        [DispId(0x5000101)]
+        string Name
+        {
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [DispId(0x5000101)]
+            set;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [DispId(0x5000101)]
+            get;
+        }
+
+        [DispId(0x5000102)]
+        HealthStatusEnum HealthStatus
+        {
+            [DispId(0x5000102)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+        }
+
+        [DispId(0x5000105)]
+        bool Adaptive
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In]
+            [DispId(0x5000105)]
+            set;
+            [DispId(0x5000105)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+        }
+
+        /// <summary>
+        /// All three flags default to false when omitted, so a bare Delete() keeps none of the
+        /// consumed sketches, dependent features and sketches, or dependent work features.
+        /// </summary>
+        [DispId(0x5000103)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void Delete([In] bool RetainConsumedSketches = false, [In] bool RetainDependentFeaturesAndSketches = false, [In] bool RetainDependentWorkFeatures = false);
+        [DispId(0x5000104)]
+        Box RangeBox
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [DispId(0x5000104)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
+        [DispId(0x5000106)]
+        Faces Faces
+        {
+            [DispId(0x5000106)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+        }
+
+        [DispId(0x5000109)]
+        SurfaceBody SurfaceBody
+        {
+            [return: MarshalAs(UnmanagedType.Interface)]
+            [DispId(0x5000109)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+        }
+
+        /// <summary>
+        /// Setter and getter share one DispId; toggling the flag goes to the server rather than
+        /// changing local state.
+        /// </summary>
+        [DispId(0x500010a)]
+        bool Suppressed
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In]
+            [DispId(0x500010a)]
+            set;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [DispId(0x500010a)]
+            get;
+        }
+
+        /// <summary>
+        /// Returns the style and reports through the out parameter which StyleSourceType it came
+        /// from.
+        /// </summary>
+        [DispId(0x500010b)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        RenderStyle GetRenderStyle(out StyleSourceTypeEnum StyleSourceType);
+        /// <summary>
+        /// RenderStyle is optional and marshaled as a VARIANT (UnmanagedType.Struct); when it is
+        /// omitted, the call passes only the source type.
+        /// </summary>
+        [DispId(0x500010d)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void SetRenderStyle([In] StyleSourceTypeEnum StyleSourceType, [Optional, In, MarshalAs(UnmanagedType.Struct)] object RenderStyle);
+        /// <summary>
+        /// ReferenceKey is passed in and out by ref; KeyContext defaults to 0.
+        /// </summary>
+        [DispId(0x7f000016)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void GetReferenceKey([Out, In] ref Array ReferenceKey, [In] int KeyContext = 0);
+        /// <summary>
+        /// Before selects whether the end-of-part marker goes before or after this feature.
+        /// </summary>
+        [DispId(0x7f000028)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void SetEndOfPart([In] bool Before);
+    }
+}

@@ -1,0 +1,11 @@
+namespace Inventor {
+
+using System;
+using System.Runtime.InteropServices;
+
+/// <summary>Delegate declaration</summary>
+[System.Runtime.InteropServices.ComVisibleAttribute(false)]
+public delegate void IRxDocumentEvents_OnCloseEventHandler([System.Runtime.InteropServices.InAttribute()] Inventor.EventTimingEnum BeforeOrAfter);
+
+
+}

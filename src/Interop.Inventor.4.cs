@@ -1,0 +1,611 @@
+namespace Inventor
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+    
+    
+    /// <summary>
+    /// SketchPoints3D is a dispatch-only COM interface: type 2 is InterfaceIsIDispatch and flag
+    /// 4096 is FDispatchable. Each call goes through IDispatch.Invoke with the DispId, so the
+    /// DispIds, not the member names or their order, must match the type library.
+    /// </summary>
+    [ComImportAttribute()]
+    [TypeLibTypeAttribute(((short)(4096)))]
+    [GuidAttribute("3BCDEC54-2F73-4114-A7CB-ACF5E823B67D")]
+    [InterfaceTypeAttribute(((short)(2)))]
+    public interface SketchPoints3D
+    {
+        
+        /// <summary>
+        /// DispIds in the 0x7F000000 range (2130706433 and up) are shared by Type, Application and
+        /// Parent across every interface here. Changing one breaks that member on all of them.
+        /// </summary>
+        [DispIdAttribute(((int)(2130706435u)))]
+        ObjectTypeEnum Type
+        {
+            [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispIdAttribute(((int)(2130706435u)))]
+            get;
+        }
+        
+        [DispIdAttribute(((int)(2130706433u)))]
+        Application Application
+        {
+            [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispIdAttribute(((int)(2130706433u)))]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        
+        /// <summary>
+        /// Count and the indexer together allow index-based loops. The bounds of the index are set
+        /// by the host, not by this declaration.
+        /// </summary>
+        [DispIdAttribute(((int)(2130706438u)))]
+        int Count
+        {
+            [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispIdAttribute(((int)(2130706438u)))]
+            get;
+        }
+        
+        /// <summary>
+        /// DispId 0 is DISPID_VALUE, the default member. Late-bound callers that write points(i)
+        /// reach this getter.
+        /// </summary>
+        [DispIdAttribute(0)]
+        SketchPoint3D this[[In()] int index]
+        {
+            [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispIdAttribute(0)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        
+        /// <summary>
+        /// DispId -4 is DISPID_NEWENUM. The custom marshaler wraps the returned IEnumVARIANT as an
+        /// IEnumerator, which is what lets foreach work over this interface. The fully qualified
+        /// marshaler type string must stay exact, or the call fails at runtime when the marshaler
+        /// is resolved.
+        /// </summary>
+        [TypeLibFuncAttribute(((short)(1)))]
+        [DispIdAttribute(-4)]
+        [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshal" +
+            "er, CustomMarshalers, Version=1.0.3300.0, Culture=neutral, PublicKeyToken=b03f5f" +
+            "7f11d50a3a")]
+        System.Collections.IEnumerator GetEnumerator();
+    }
+    
+    /// <summary>
+    /// SketchSpline is the 2D spline. Unlike the 3D interfaces, it exposes editable fit points,
+    /// closure and fit method, and its geometry and range box are 2D types.
+    /// </summary>
+    [ComImportAttribute()]
+    [TypeLibTypeAttribute(((short)(4096)))]
+    [GuidAttribute("8006A048-ECC4-11D4-8DE9-0010B541CAA8")]
+    [InterfaceTypeAttribute(((short)(2)))]
+    public interface SketchSpline
+    {
+        
+        [DispIdAttribute(((int)(2130706435u)))]
+        ObjectTypeEnum Type
+        {
+            [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispIdAttribute(((int)(2130706435u)))]
+            get;
+        }
+        
+        [DispIdAttribute(((int)(2130706433u)))]
+        Application Application
+        {
+            [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispIdAttribute(((int)(2130706433u)))]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        
+        [DispIdAttribute(((int)(2130706434u)))]
+        Sketch Parent
+        {
+            [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispIdAttribute(((int)(2130706434u)))]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        
+        [DispIdAttribute(((int)(2130706452u)))]
+        AttributeSets AttributeSets
+        {
+            [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispIdAttribute(((int)(2130706452u)))]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        
+        /// <summary>
+        /// ReferencedEntity is marshalled as a bare IDispatch. Callers must cast or query it for
+        /// the concrete interface they expect.
+        /// </summary>
+        [DispIdAttribute(((int)(83907329u)))]
+        object ReferencedEntity
+        {
+            [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispIdAttribute(((int)(83907329u)))]
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+        
+        [DispIdAttribute(((int)(83907330u)))]
+        Box2d RangeBox
+        {
+            [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispIdAttribute(((int)(83907330u)))]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        
+        [DispIdAttribute(((int)(83907331u)))]
+        SketchConstraintsEnumerator Constraints
+        {
+            [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispIdAttribute(((int)(83907331u)))]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        
+        /// <summary>
+        /// Reference and Construction have setters here, while the 3D interfaces expose Reference
+        /// as get-only. Code that shares logic across 2D and 3D splines cannot assume it can set
+        /// Reference.
+        /// </summary>
+        [DispIdAttribute(((int)(83907332u)))]
+        bool Reference
+        {
+            [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispIdAttribute(((int)(83907332u)))]
+            get;
+            [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispIdAttribute(((int)(83907332u)))]
+            [param: In()]
+            set;
+        }
+        
+        [DispIdAttribute(((int)(83907333u)))]
+        bool Construction
+        {
+            [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispIdAttribute(((int)(83907333u)))]
+            get;
+            [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispIdAttribute(((int)(83907333u)))]
+            [param: In()]
+            set;
+        }
+        
+        /// <summary>
+        /// Delete removes the entity in the host. Any reference to this object held after the call
+        /// should not be used.
+        /// </summary>
+        [DispIdAttribute(((int)(83907335u)))]
+        [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void Delete();
+        
+        /// <summary>
+        /// ReferenceKey is passed by reference as a SAFEARRAY in both directions. The host can fill
+        /// or replace the array the caller supplies, so read the key from the variable after the
+        /// call returns. KeyContext defaults to 0 when omitted.
+        /// </summary>
+        [DispIdAttribute(((int)(2130706454u)))]
+        [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void GetReferenceKey([In()] [Out()] ref System.Array ReferenceKey, [In()] int KeyContext = 0);
+        
+        /// <summary>
+        /// Check HasReferenceComponent before reading ReferenceComponent. The getter alone does not
+        /// show what comes back when there is no component.
+        /// </summary>
+        [DispIdAttribute(((int)(83907336u)))]
+        bool HasReferenceComponent
+        {
+            [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispIdAttribute(((int)(83907336u)))]
+            get;
+        }
+        
+        [DispIdAttribute(((int)(83907337u)))]
+        ReferenceComponent ReferenceComponent
+        {
+            [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispIdAttribute(((int)(83907337u)))]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        
+        [DispIdAttribute(((int)(83899137u)))]
+        BSplineCurve2d Geometry
+        {
+            [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispIdAttribute(((int)(83899137u)))]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        
+        /// <summary>
+        /// Length is returned as a double computed by the host, in the host's internal units.
+        /// </summary>
+        [DispIdAttribute(((int)(83899138u)))]
+        double Length
+        {
+            [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispIdAttribute(((int)(83899138u)))]
+            get;
+        }
+        
+        [DispIdAttribute(((int)(83899139u)))]
+        int FitPointCount
+        {
+            [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispIdAttribute(((int)(83899139u)))]
+            get;
+        }
+        
+        /// <summary>
+        /// IndexerName gives this indexer the COM-visible name FitPoint. C# still reaches it as
+        /// spline[i], while other languages see a FitPoint property with an index.
+        /// </summary>
+        [IndexerNameAttribute("FitPoint")]
+        [DispIdAttribute(((int)(83899140u)))]
+        SketchPoint this[[In()] int index]
+        {
+            [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispIdAttribute(((int)(83899140u)))]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        
+        /// <summary>
+        /// FitPoint is marshalled as IDispatch, so it must be a COM object the host accepts as a
+        /// point. TargetIndex is an existing fit point index, and InsertBefore picks which side of
+        /// that point the new one goes. Together these decide the order of fit points along the
+        /// spline.
+        /// </summary>
+        [DispIdAttribute(((int)(83899141u)))]
+        [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void InsertFitPoint([In()] [MarshalAs(UnmanagedType.IDispatch)] object FitPoint, [In()] int TargetIndex, [In()] bool InsertBefore);
+        
+        /// <summary>
+        /// Setting Closed changes the spline's topology. Constraints and the fit point count may
+        /// differ after the change.
+        /// </summary>
+        [DispIdAttribute(((int)(83899142u)))]
+        bool Closed
+        {
+            [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispIdAttribute(((int)(83899142u)))]
+            get;
+            [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispIdAttribute(((int)(83899142u)))]
+            [param: In()]
+            set;
+        }
+        
+        [DispIdAttribute(((int)(83899143u)))]
+        SplineFitMethodEnum FitMethod
+        {
+            [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispIdAttribute(((int)(83899143u)))]
+            get;
+            [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispIdAttribute(((int)(83899143u)))]
+            [param: In()]
+            set;
+        }
+    }
+    
+    /// <summary>
+    /// SketchSpline3D is the 3D spline. It is read-mostly: Closed and Reference are get-only, and
+    /// it has no fit point members. Its geometry is a 3D BSplineCurve and its range box a 3D Box.
+    /// </summary>
+    [ComImportAttribute()]
+    [TypeLibTypeAttribute(((short)(4096)))]
+    [GuidAttribute("61FC7221-543B-4885-9546-B700267C98D1")]
+    [InterfaceTypeAttribute(((short)(2)))]
+    public interface SketchSpline3D
+    {
+        
+        [DispIdAttribute(((int)(2130706435u)))]
+        ObjectTypeEnum Type
+        {
+            [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispIdAttribute(((int)(2130706435u)))]
+            get;
+        }
+        
+        [DispIdAttribute(((int)(2130706433u)))]
+        Application Application
+        {
+            [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispIdAttribute(((int)(2130706433u)))]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        
+        [DispIdAttribute(((int)(2130706434u)))]
+        Sketch3D Parent
+        {
+            [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispIdAttribute(((int)(2130706434u)))]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        
+        [DispIdAttribute(((int)(2130706452u)))]
+        AttributeSets AttributeSets
+        {
+            [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispIdAttribute(((int)(2130706452u)))]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        
+        /// <summary>
+        /// Constraints3D has its own DispId, distinct from the 2D Constraints. The two are not
+        /// interchangeable by id.
+        /// </summary>
+        [DispIdAttribute(((int)(83936775u)))]
+        SketchConstraints3DEnumerator Constraints3D
+        {
+            [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispIdAttribute(((int)(83936775u)))]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        
+        [DispIdAttribute(((int)(83936772u)))]
+        [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void Delete();
+        
+        /// <summary>
+        /// ReferenceKey follows the same in/out array contract as the 2D GetReferenceKey.
+        /// </summary>
+        [DispIdAttribute(((int)(2130706454u)))]
+        [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void GetReferenceKey([In()] [Out()] ref System.Array ReferenceKey, [In()] int KeyContext = 0);
+        
+        [DispIdAttribute(((int)(83936773u)))]
+        bool HasReferenceComponent
+        {
+            [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispIdAttribute(((int)(83936773u)))]
+            get;
+        }
+        
+        [DispIdAttribute(((int)(83936770u)))]
+        Box RangeBox
+        {
+            [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispIdAttribute(((int)(83936770u)))]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        
+        [DispIdAttribute(((int)(83936771u)))]
+        bool Reference
+        {
+            [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispIdAttribute(((int)(83936771u)))]
+            get;
+        }
+        
+        [DispIdAttribute(((int)(83936769u)))]
+        object ReferencedEntity
+        {
+            [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispIdAttribute(((int)(83936769u)))]
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+        
+        [DispIdAttribute(((int)(83936774u)))]
+        ReferenceComponent ReferenceComponent
+        {
+            [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispIdAttribute(((int)(83936774u)))]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        
+        [DispIdAttribute(((int)(83939073u)))]
+        BSplineCurve Geometry
+        {
+            [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispIdAttribute(((int)(83939073u)))]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        
+        [DispIdAttribute(((int)(83939074u)))]
+        double Length
+        {
+            [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispIdAttribute(((int)(83939074u)))]
+            get;
+        }
+        
+        [DispIdAttribute(((int)(83939075u)))]
+        bool Closed
+        {
+            [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispIdAttribute(((int)(83939075u)))]
+            get;
+        }
+    }
+    
+    /// <summary>
+    /// SketchSpline3DProxy is the 3D spline as seen through an assembly occurrence. Every member it
+    /// shares with SketchSpline3D uses the same DispId, so a late-bound caller can treat both
+    /// alike. The two extra members lead back to the underlying spline and to the occurrence it is
+    /// viewed through.
+    /// </summary>
+    [ComImportAttribute()]
+    [GuidAttribute("933CA2AC-EC02-4BA1-9B5B-AFDEDFF20CBF")]
+    [InterfaceTypeAttribute(((short)(2)))]
+    [TypeLibTypeAttribute(((short)(4096)))]
+    public interface SketchSpline3DProxy
+    {
+        
+        [DispIdAttribute(((int)(2130706435u)))]
+        ObjectTypeEnum Type
+        {
+            [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispIdAttribute(((int)(2130706435u)))]
+            get;
+        }
+        
+        [DispIdAttribute(((int)(2130706433u)))]
+        Application Application
+        {
+            [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispIdAttribute(((int)(2130706433u)))]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        
+        [DispIdAttribute(((int)(2130706434u)))]
+        Sketch3D Parent
+        {
+            [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispIdAttribute(((int)(2130706434u)))]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        
+        [DispIdAttribute(((int)(2130706452u)))]
+        AttributeSets AttributeSets
+        {
+            [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispIdAttribute(((int)(2130706452u)))]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        
+        [DispIdAttribute(((int)(83936775u)))]
+        SketchConstraints3DEnumerator Constraints3D
+        {
+            [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispIdAttribute(((int)(83936775u)))]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        
+        [DispIdAttribute(((int)(83936772u)))]
+        [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void Delete();
+        
+        /// <summary>
+        /// A key taken from the proxy is obtained through the occurrence context. Do not assume it
+        /// equals the key of NativeObject.
+        /// </summary>
+        [DispIdAttribute(((int)(2130706454u)))]
+        [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void GetReferenceKey([In()] [Out()] ref System.Array ReferenceKey, [In()] int KeyContext = 0);
+        
+        [DispIdAttribute(((int)(83936773u)))]
+        bool HasReferenceComponent
+        {
+            [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispIdAttribute(((int)(83936773u)))]
+            get;
+        }
+        
+        [DispIdAttribute(((int)(83936770u)))]
+        Box RangeBox
+        {
+            [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispIdAttribute(((int)(83936770u)))]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        
+        [DispIdAttribute(((int)(83936771u)))]
+        bool Reference
+        {
+            [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispIdAttribute(((int)(83936771u)))]
+            get;
+        }
+        
+        [DispIdAttribute(((int)(83936769u)))]
+        object ReferencedEntity
+        {
+            [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispIdAttribute(((int)(83936769u)))]
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+        
+        [DispIdAttribute(((int)(83936774u)))]
+        ReferenceComponent ReferenceComponent
+        {
+            [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispIdAttribute(((int)(83936774u)))]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        
+        /// <summary>
+        /// Geometry read through the proxy is not guaranteed to match NativeObject.Geometry. Use
+        /// the proxy when positions must be in the context where it is viewed.
+        /// </summary>
+        [DispIdAttribute(((int)(83939073u)))]
+        BSplineCurve Geometry
+        {
+            [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispIdAttribute(((int)(83939073u)))]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        
+        [DispIdAttribute(((int)(83939074u)))]
+        double Length
+        {
+            [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispIdAttribute(((int)(83939074u)))]
+            get;
+        }
+        
+        [DispIdAttribute(((int)(83939075u)))]
+        bool Closed
+        {
+            [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispIdAttribute(((int)(83939075u)))]
+            get;
+        }
+
+        /// <summary>
+        /// NativeObject returns the spline inside its own part. Edits made through it act on that
+        /// part, not only on this occurrence.
+        /// </summary>
+        [DispIdAttribute(((int)(67114033u)))]
+        SketchSpline3D NativeObject
+        {
+            [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispIdAttribute(((int)(67114033u)))]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        
+        /// <summary>
+        /// ContainingOccurrence is the assembly occurrence that this proxy is viewed through.
+        /// </summary>
+        [DispIdAttribute(((int)(67114035u)))]
+        ComponentOccurrence ContainingOccurrence
+        {
+            [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispIdAttribute(((int)(67114035u)))]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+    }
+}
