@@ -148,7 +148,7 @@ namespace Inventor
         /// optional VARIANT; when it is omitted, it is left for the native side to treat as
         /// missing.
         /// </summary>
-        void ExitEdit([In] bool SaveChanges = true, [In] [MarshalAsAttribute(UnmanagedType.Struct)] [OptionalAttribute()] object SaveAsName);
+        void ExitEdit([In, Optional, DefaultParameterValue(true)] bool SaveChanges, [In] [MarshalAsAttribute(UnmanagedType.Struct)] [OptionalAttribute()] object SaveAsName);
     }
     
     [ComImport]

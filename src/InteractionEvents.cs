@@ -1,0 +1,15 @@
+using System.Runtime.InteropServices;
+
+namespace Inventor
+{
+    /// <summary>
+    /// Dispatch-only; the interaction events object that the application hands out.
+    /// </summary>
+    [ComImport]
+    [Guid("8157EB62-8917-44FC-9319-A67905D294DB")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    public interface InteractionEvents
+    {
+    }
+}
