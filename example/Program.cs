@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Runtime.InteropServices.ComTypes;
 using Inventor;
 using StandIn;
@@ -46,10 +47,25 @@ static class Program
         var sink = new AssemblyEvents();
         ((IConnectionPointContainer)document).FindConnectionPoint(typeof(AssemblyEventsSink).GUID, out var point);
         point.Advise(sink, out var cookie);
-        var fired = StandInObject.Of(document).Fire(typeof(AssemblyEventsSink), 100667393,
-            StandInObject.Create<NameValueMap>(), (EventTimingEnum)1, null);
-        Console.WriteLine($"event: the sink answered HandlingCode {fired[2]}");
+        foreach (var answer in StandInObject.Of(document).Fire(typeof(AssemblyEventsSink), 100667393,
+            StandInObject.Create<NameValueMap>(), (EventTimingEnum)1, null))
+            Console.WriteLine($"event: the sink answered HandlingCode {answer[2]}");
         point.Unadvise(cookie);
+
+        var interaction = StandInObject.Create<_IRxKeyboardEvents>().Parent;
+        interaction.OnActivate += () => Console.WriteLine("interaction: OnActivate");
+        interaction.OnHelp += (EventTimingEnum BeforeOrAfter, NameValueMap Context, out HandlingCodeEnum HandlingCode) =>
+        {
+            Console.WriteLine($"interaction: OnHelp, BeforeOrAfter {(int)BeforeOrAfter}");
+            HandlingCode = HandlingCodeEnum.kEventCanceled;
+        };
+        interaction.Start();
+        // The application's part: once Start reaches it, it fires the interaction's events.
+        var application = StandInObject.Of(interaction);
+        Console.WriteLine($"interaction: DispId {application.Calls.Single().Member} (Start) reached the application");
+        application.Fire(typeof(InteractionEventsSink), 50353281);
+        foreach (var answer in application.Fire(typeof(InteractionEventsSink), 50353285, (EventTimingEnum)1, null, null))
+            Console.WriteLine($"interaction: a sink answered OnHelp with HandlingCode {answer[2]}");
 
         Console.WriteLine($"command bar type: {bar.Type} ({(int)bar.Type})");
         return 0;

@@ -817,6 +817,31 @@ namespace Inventor
         [System.Runtime.InteropServices.DispIdAttribute(50353160)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Stop();
+
+        /// <summary>
+        /// Raised when the interaction events object is started.
+        /// </summary>
+        public virtual extern event Inventor.InteractionEventsSink_OnActivateEventHandler OnActivate;
+
+        /// <summary>
+        /// Raised when the interaction events object is stopped.
+        /// </summary>
+        public virtual extern event Inventor.InteractionEventsSink_OnTerminateEventHandler OnTerminate;
+
+        /// <summary>
+        /// Raised when the interaction events object is no longer the active interaction.
+        /// </summary>
+        public virtual extern event Inventor.InteractionEventsSink_OnSuspendEventHandler OnSuspend;
+
+        /// <summary>
+        /// Raised when the interaction events object is the active interaction again.
+        /// </summary>
+        public virtual extern event Inventor.InteractionEventsSink_OnResumeEventHandler OnResume;
+
+        /// <summary>
+        /// Raised on the help event (a user presses F1).
+        /// </summary>
+        public virtual extern event Inventor.InteractionEventsSink_OnHelpEventHandler OnHelp;
     }
     
     /// <summary>

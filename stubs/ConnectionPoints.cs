@@ -26,7 +26,7 @@ namespace StandIn
     {
         readonly Guid sinkInterface;
         readonly IConnectionPointContainer container;
-        readonly Dictionary<int, object> sinks = new Dictionary<int, object>();
+        readonly SortedDictionary<int, object> sinks = new SortedDictionary<int, object>();
         int lastCookie;
 
         public ConnectionPoint(Guid sinkInterface, IConnectionPointContainer container)

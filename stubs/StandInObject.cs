@@ -49,15 +49,19 @@ namespace StandIn
             target.IsAssignableFrom(type) || target == typeof(IConnectionPointContainer);
 
         /// <summary>
-        /// Runs the sink member with this DispId on every sink advised for sinkInterface, and
-        /// returns the arguments as the last sink left them, out values included.
+        /// Runs the sink member with this DispId on every sink advised for sinkInterface, each
+        /// with its own copy of the arguments, and returns those copies as the sinks left them,
+        /// out values included, in the order the sinks were advised.
         /// </summary>
-        public object[] Fire(Type sinkInterface, int dispId, params object[] args)
+        public object[][] Fire(Type sinkInterface, int dispId, params object[] args)
         {
             var member = sinkInterface.GetMethods().Single(m => DispIdOf(m) == dispId);
-            foreach (var sink in connectionPoints.For(sinkInterface.GUID).Sinks)
-                member.Invoke(sink, args);
-            return args;
+            return connectionPoints.For(sinkInterface.GUID).Sinks.ToList().Select(sink =>
+            {
+                var copy = (object[])args.Clone();
+                member.Invoke(sink, copy);
+                return copy;
+            }).ToArray();
         }
 
         /// <summary>How many sinks are advised for sinkInterface now.</summary>

@@ -219,9 +219,11 @@ public class JobTests
         Of(inferences).Items.Add(Create<PointInference>());
         var keyboard = Create<_IRxKeyboardEvents>();
 
+        keyboard.Parent.Start();
+
         Assert.Equal(27, version.Major);
         Assert.Single(Walk<PointInference>(inferences.GetEnumerator()));
-        Assert.Same(keyboard.Parent, keyboard.Parent);
+        AssertCalls(keyboard.Parent, new object[] { 50353159 });
     }
 
     [Fact]
