@@ -22,6 +22,7 @@ namespace StandIn
         const int Enumerator = -4, Index = 0, Count = 2130706438;
 
         readonly Type type;
+        readonly Type[] alsoSupported;
         readonly ConnectionPoints connectionPoints = new ConnectionPoints();
         readonly Dictionary<Type, object> eventProviders = new Dictionary<Type, object>();
 
@@ -34,11 +35,20 @@ namespace StandIn
         /// <summary>Every call that no rule above answers, in the order it reached this object.</summary>
         public List<Call> Calls { get; } = new List<Call>();
 
-        StandInObject(Type type) : base(type) { this.type = type; }
+        StandInObject(Type type, Type[] alsoSupported) : base(type)
+        {
+            this.type = type;
+            this.alsoSupported = alsoSupported;
+        }
 
-        public static T Create<T>() => (T)Create(typeof(T));
+        /// <summary>
+        /// An object handed out as T that also supports the other interfaces named, as an object
+        /// of the application does: a cast to one of them or to their bases succeeds.
+        /// </summary>
+        public static T Create<T>(params Type[] alsoSupported) => (T)Create(typeof(T), alsoSupported);
 
-        public static object Create(Type type) => new StandInObject(type).GetTransparentProxy();
+        public static object Create(Type type, params Type[] alsoSupported) =>
+            new StandInObject(type, alsoSupported).GetTransparentProxy();
 
         /// <summary>The stand-in behind an object that Create handed out.</summary>
         public static StandInObject Of(object handedOut) => (StandInObject)RemotingServices.GetRealProxy(handedOut);
@@ -46,7 +56,7 @@ namespace StandIn
         public string TypeName { get => type.FullName; set => throw new NotSupportedException(); }
 
         public bool CanCastTo(Type target, object o) =>
-            target.IsAssignableFrom(type) || target == typeof(IConnectionPointContainer);
+            alsoSupported.Prepend(type).Any(target.IsAssignableFrom) || target == typeof(IConnectionPointContainer);
 
         /// <summary>
         /// Runs the sink member with this DispId on every sink advised for sinkInterface, each
@@ -102,16 +112,17 @@ namespace StandIn
             object key = id ?? (object)(property?.Name ?? method.Name);
             if (id == Count)
                 return Items.Count;
-            if (id == Enumerator)
+            if (id == Enumerator || "GetEnumerator".Equals(key))
                 return Items.GetEnumerator();
-            if (id == Index && property != null && args.Length == 1)
+            var indexer = id == Index && property != null && args.Length == 1;
+            if (indexer && IsNumber(args[0]))
                 return Items[Convert.ToInt32(args[0]) - 1];
             if (property != null && method == property.GetSetMethod())
             {
                 Values[key] = args[args.Length - 1];
                 return null;
             }
-            if (property != null)
+            if (property != null && !indexer)
             {
                 if (!Values.TryGetValue(key, out var value))
                     Values[key] = value = method.ReturnType.IsInterface ? Create(method.ReturnType) : DefaultOf(method.ReturnType);
@@ -119,6 +130,12 @@ namespace StandIn
             }
             Calls.Add(new Call(key, args.ToArray()));
             return Values.TryGetValue(key, out var answer) ? answer : DefaultOf(method.ReturnType);
+        }
+
+        static bool IsNumber(object key)
+        {
+            var code = Type.GetTypeCode(key?.GetType());
+            return code >= TypeCode.SByte && code <= TypeCode.Decimal;
         }
 
         static object DefaultOf(Type t) => t.IsValueType && t != typeof(void) ? Activator.CreateInstance(t) : null;

@@ -14,7 +14,7 @@ public class JobTests
 {
     const int TypeId = 2130706435;
 
-    static T Create<T>() => StandInObject.Create<T>();
+    static T Create<T>(params Type[] alsoSupported) => StandInObject.Create<T>(alsoSupported);
 
     static StandInObject Of(object handedOut) => StandInObject.Of(handedOut);
 
@@ -51,12 +51,17 @@ public class JobTests
         var environments = Create<Environments>();
         Of(environments).Items.Add(Create<Inventor.Environment>());
         var definition = Create<ControlDefinition>();
-        var added = Create<CommandBarControl>();
+        var added = Create<CommandBarButton>(typeof(CommandBarControl));
 
         var controls = environments[1].MenuBarView.CommandBar.Controls;
         Of(controls).Values[50365186] = added;
+        var control = controls.Add(0, definition);
+        control.GroupBegins = true;
 
-        Assert.Same(added, controls.Add(0, definition));
+        var button = (CommandBarButton)control;
+        Assert.Same(added, button);
+        Assert.True(button.GroupBegins);
+        Assert.False(control is ControlDefinition);
         AssertCalls(controls, new object[] { 50365186, (BarControlTypeEnum)0, definition, Missing.Value });
     }
 
@@ -81,11 +86,15 @@ public class JobTests
     {
         var dimension = Create<OffsetDimConstraintProxy>();
         var pattern = Create<_IRxPatternConstraint>();
+        var parallel = Create<ParallelConstraint>();
+        var line = Create<SketchLine>(typeof(SketchEntity));
+        Of(parallel).Values[83902977] = line;
 
         dimension.Driven = true;
         dimension.Parameter.Value = 2.5;
         ((_IRxGeometricConstraint)pattern).Delete();
 
+        Assert.Same(line, (SketchLine)parallel.EntityOne);
         Assert.True(dimension.Driven);
         Assert.Equal(2.5, Of(dimension.Parameter).Values[50346760]);
         AssertCalls(pattern, new object[] { "Delete" });
@@ -239,6 +248,18 @@ public class JobTests
         foreach (var item in objects)
             walked.Add(item);
         Assert.Equal(items, walked);
+
+        var knits = Create<_IRxKnitFeatures>();
+        var knit = Create<KnitFeature>();
+        Of(knits).Items.Add(knit);
+        Of(knits).Values[0] = knit;
+        var knitsWalked = new System.Collections.Generic.List<object>();
+        foreach (var item in knits)
+            knitsWalked.Add(item);
+        Assert.Equal(new object[] { knit }, knitsWalked);
+        Assert.Same(knit, knits["Knit1"]);
+        Assert.Same(knit, knits[1]);
+        AssertCalls(knits, new object[] { 0, "Knit1" });
     }
 
     [Fact]
