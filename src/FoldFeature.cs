@@ -53,36 +53,36 @@ namespace Inventor
         /// The setter is declared before the getter; both use the same DispId, so the order has no
         /// effect on dispatch.
         /// </summary>
-        [DispId(0x5000101)]
+        [DispId(0x5000301)]
         string Name
         {
             [param: In]
             [param: MarshalAs(UnmanagedType.BStr)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            [DispId(0x5000101)]
+            [DispId(0x5000301)]
             set;
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [return: MarshalAs(UnmanagedType.BStr)]
-            [DispId(0x5000101)]
+            [DispId(0x5000301)]
             get;
         }
 
-        [DispId(0x5000102)]
+        [DispId(0x5000302)]
         HealthStatusEnum HealthStatus
         {
-            [DispId(0x5000102)]
+            [DispId(0x5000302)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             get;
         }
 
-        [DispId(0x5000105)]
+        [DispId(0x5000305)]
         bool Adaptive
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [param: In]
-            [DispId(0x5000105)]
+            [DispId(0x5000305)]
             set;
-            [DispId(0x5000105)]
+            [DispId(0x5000305)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             get;
         }
@@ -91,32 +91,32 @@ namespace Inventor
         /// All three flags default to false when omitted, so a bare Delete() keeps none of the
         /// consumed sketches, dependent features and sketches, or dependent work features.
         /// </summary>
-        [DispId(0x5000103)]
+        [DispId(0x5000303)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void Delete([In] bool RetainConsumedSketches = false, [In] bool RetainDependentFeaturesAndSketches = false, [In] bool RetainDependentWorkFeatures = false);
-        [DispId(0x5000104)]
+        [DispId(0x5000304)]
         Box RangeBox
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            [DispId(0x5000104)]
+            [DispId(0x5000304)]
             [return: MarshalAs(UnmanagedType.Interface)]
             get;
         }
 
-        [DispId(0x5000106)]
+        [DispId(0x5000306)]
         Faces Faces
         {
-            [DispId(0x5000106)]
+            [DispId(0x5000306)]
             [return: MarshalAs(UnmanagedType.Interface)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             get;
         }
 
-        [DispId(0x5000109)]
+        [DispId(0x5000309)]
         SurfaceBody SurfaceBody
         {
             [return: MarshalAs(UnmanagedType.Interface)]
-            [DispId(0x5000109)]
+            [DispId(0x5000309)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             get;
         }
@@ -125,15 +125,15 @@ namespace Inventor
         /// Setter and getter share one DispId; toggling the flag goes to the server rather than
         /// changing local state.
         /// </summary>
-        [DispId(0x500010a)]
+        [DispId(0x500030a)]
         bool Suppressed
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [param: In]
-            [DispId(0x500010a)]
+            [DispId(0x500030a)]
             set;
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            [DispId(0x500010a)]
+            [DispId(0x500030a)]
             get;
         }
 
@@ -141,7 +141,7 @@ namespace Inventor
         /// Returns the style and reports through the out parameter which StyleSourceType it came
         /// from.
         /// </summary>
-        [DispId(0x500010b)]
+        [DispId(0x500030b)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
         RenderStyle GetRenderStyle(out StyleSourceTypeEnum StyleSourceType);
@@ -149,7 +149,7 @@ namespace Inventor
         /// RenderStyle is optional and marshaled as a VARIANT (UnmanagedType.Struct); when it is
         /// omitted, the call passes only the source type.
         /// </summary>
-        [DispId(0x500010d)]
+        [DispId(0x500030d)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void SetRenderStyle([In] StyleSourceTypeEnum StyleSourceType, [Optional, In, MarshalAs(UnmanagedType.Struct)] object RenderStyle);
         /// <summary>

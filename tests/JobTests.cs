@@ -107,14 +107,17 @@ public class JobTests
         Of(shells).Items.Add(Create<ShellFeature>());
         var styles = Create<SheetMetalStyles>();
         var thin = Create<SheetMetalStyle>();
+        var fold = Create<FoldFeature>();
 
         shells[1].Name = "Shell1";
         shells[1].Delete();
         styles.Copy(thin, "Thin");
+        fold.Delete();
 
         Assert.Equal("Shell1", Walk<ShellFeature>(shells.GetEnumerator()).Single().Name);
         AssertCalls(shells[1], new object[] { 83886851, false, false, false });
         AssertCalls(styles, new object[] { 150995713, thin, "Thin" });
+        AssertCalls(fold, new object[] { 83886851, false, false, false });
     }
 
     [Fact]
