@@ -120,7 +120,7 @@ namespace Inventor
                     ref System.Array ReferenceKey, 
                     [System.Runtime.InteropServices.In()]
                     [System.Runtime.InteropServices.Optional()]
-                    [System.Runtime.InteropServices.DefaultParameterValue(((int)(0)))]
+                    [System.Runtime.InteropServices.DefaultParameterValue(0)]
                     int KeyContext);
         
         /// <summary>

@@ -8,19 +8,19 @@ namespace Inventor {
 	[System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
 	[System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
 	public interface Profile3D {		
-		[System.Runtime.InteropServices.DispIdAttribute(((int)(2130706435)))]
+		[System.Runtime.InteropServices.DispIdAttribute(2130706435)]
 		Inventor.ObjectTypeEnum Type {
 			// The runtime supplies this getter by forwarding to the COM object; nothing is
 			// implemented in managed code.
 			[System.Runtime.CompilerServices.MethodImpl(((System.Runtime.CompilerServices.MethodImplOptions)(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)))]
-			[System.Runtime.InteropServices.DispIdAttribute(((int)(2130706435)))]
+			[System.Runtime.InteropServices.DispIdAttribute(2130706435)]
 			get;
 		}
 		
-		[System.Runtime.InteropServices.DispIdAttribute(((int)(2130706433)))]
+		[System.Runtime.InteropServices.DispIdAttribute(2130706433)]
 		Inventor.Application Application {
 			[System.Runtime.CompilerServices.MethodImpl(((System.Runtime.CompilerServices.MethodImplOptions)(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)))]
-			[System.Runtime.InteropServices.DispIdAttribute(((int)(2130706433)))]
+			[System.Runtime.InteropServices.DispIdAttribute(2130706433)]
 			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
 			get;
 		}
@@ -28,10 +28,10 @@ namespace Inventor {
 		/// <summary>
 		/// Count pairs with the indexer to walk the 3D paths.
 		/// </summary>
-		[System.Runtime.InteropServices.DispIdAttribute(((int)(2130706438)))]
+		[System.Runtime.InteropServices.DispIdAttribute(2130706438)]
 		int Count {
 			[System.Runtime.CompilerServices.MethodImpl(((System.Runtime.CompilerServices.MethodImplOptions)(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)))]
-			[System.Runtime.InteropServices.DispIdAttribute(((int)(2130706438)))]
+			[System.Runtime.InteropServices.DispIdAttribute(2130706438)]
 			get;
 		}
 		
@@ -39,10 +39,10 @@ namespace Inventor {
 		/// DispId 0 makes this the default member, so late-bound code can index the object
 		/// directly.
 		/// </summary>
-		[System.Runtime.InteropServices.DispIdAttribute(((int)(0)))]
+		[System.Runtime.InteropServices.DispIdAttribute(0)]
 		Inventor.ProfilePath3D this[[System.Runtime.InteropServices.InAttribute()] int index] {
 			[System.Runtime.CompilerServices.MethodImpl(((System.Runtime.CompilerServices.MethodImplOptions)(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)))]
-			[System.Runtime.InteropServices.DispIdAttribute(((int)(0)))]
+			[System.Runtime.InteropServices.DispIdAttribute(0)]
 			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
 			get;
 		}
@@ -52,7 +52,7 @@ namespace Inventor {
 		/// IEnumVARIANT into an IEnumerator for foreach, and the restricted flag keeps it out of
 		/// type browsers.
 		/// </summary>
-		[System.Runtime.InteropServices.DispIdAttribute(((int)(-4)))]
+		[System.Runtime.InteropServices.DispIdAttribute(-4)]
 		[System.Runtime.CompilerServices.MethodImpl(((System.Runtime.CompilerServices.MethodImplOptions)(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)))]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Cus" +
 			"tomMarshalers, Version=1.0.3300.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50" +
@@ -63,18 +63,18 @@ namespace Inventor {
 		/// <summary>
 		/// The parent is a Sketch3D here, where Profile returns a PlanarSketch.
 		/// </summary>
-		[System.Runtime.InteropServices.DispIdAttribute(((int)(2130706434)))]
+		[System.Runtime.InteropServices.DispIdAttribute(2130706434)]
 		Inventor.Sketch3D Parent {
 			[System.Runtime.CompilerServices.MethodImpl(((System.Runtime.CompilerServices.MethodImplOptions)(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)))]
-			[System.Runtime.InteropServices.DispIdAttribute(((int)(2130706434)))]
+			[System.Runtime.InteropServices.DispIdAttribute(2130706434)]
 			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
 			get;
 		}
 		
-		[System.Runtime.InteropServices.DispIdAttribute(((int)(2130706452)))]
+		[System.Runtime.InteropServices.DispIdAttribute(2130706452)]
 		Inventor.AttributeSets AttributeSets {
 			[System.Runtime.CompilerServices.MethodImpl(((System.Runtime.CompilerServices.MethodImplOptions)(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)))]
-			[System.Runtime.InteropServices.DispIdAttribute(((int)(2130706452)))]
+			[System.Runtime.InteropServices.DispIdAttribute(2130706452)]
 			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
 			get;
 		}
@@ -82,7 +82,7 @@ namespace Inventor {
 		/// <summary>
 		/// ReferenceKey is in/out by ref and is filled by the call. Omitting KeyContext passes 0.
 		/// </summary>
-		[System.Runtime.InteropServices.DispIdAttribute(((int)(2130706454)))]
+		[System.Runtime.InteropServices.DispIdAttribute(2130706454)]
 		[System.Runtime.CompilerServices.MethodImpl(((System.Runtime.CompilerServices.MethodImplOptions)(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)))]
 		 void GetReferenceKey([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref System.Array ReferenceKey, [System.Runtime.InteropServices.InAttribute()] int KeyContext = 0);
 	}

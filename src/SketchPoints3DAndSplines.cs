@@ -21,19 +21,19 @@ namespace Inventor
         /// DispIds in the 0x7F000000 range (2130706433 and up) are shared by Type, Application and
         /// Parent across every interface here. Changing one breaks that member on all of them.
         /// </summary>
-        [DispIdAttribute(((int)(2130706435u)))]
+        [DispIdAttribute(2130706435)]
         ObjectTypeEnum Type
         {
             [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-            [DispIdAttribute(((int)(2130706435u)))]
+            [DispIdAttribute(2130706435)]
             get;
         }
         
-        [DispIdAttribute(((int)(2130706433u)))]
+        [DispIdAttribute(2130706433)]
         Application Application
         {
             [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-            [DispIdAttribute(((int)(2130706433u)))]
+            [DispIdAttribute(2130706433)]
             [return: MarshalAs(UnmanagedType.Interface)]
             get;
         }
@@ -42,11 +42,11 @@ namespace Inventor
         /// Count and the indexer together allow index-based loops. The bounds of the index are set
         /// by the host, not by this declaration.
         /// </summary>
-        [DispIdAttribute(((int)(2130706438u)))]
+        [DispIdAttribute(2130706438)]
         int Count
         {
             [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-            [DispIdAttribute(((int)(2130706438u)))]
+            [DispIdAttribute(2130706438)]
             get;
         }
         
@@ -89,37 +89,37 @@ namespace Inventor
     public interface SketchSpline
     {
         
-        [DispIdAttribute(((int)(2130706435u)))]
+        [DispIdAttribute(2130706435)]
         ObjectTypeEnum Type
         {
             [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-            [DispIdAttribute(((int)(2130706435u)))]
+            [DispIdAttribute(2130706435)]
             get;
         }
         
-        [DispIdAttribute(((int)(2130706433u)))]
+        [DispIdAttribute(2130706433)]
         Application Application
         {
             [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-            [DispIdAttribute(((int)(2130706433u)))]
+            [DispIdAttribute(2130706433)]
             [return: MarshalAs(UnmanagedType.Interface)]
             get;
         }
         
-        [DispIdAttribute(((int)(2130706434u)))]
+        [DispIdAttribute(2130706434)]
         Sketch Parent
         {
             [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-            [DispIdAttribute(((int)(2130706434u)))]
+            [DispIdAttribute(2130706434)]
             [return: MarshalAs(UnmanagedType.Interface)]
             get;
         }
         
-        [DispIdAttribute(((int)(2130706452u)))]
+        [DispIdAttribute(2130706452)]
         AttributeSets AttributeSets
         {
             [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-            [DispIdAttribute(((int)(2130706452u)))]
+            [DispIdAttribute(2130706452)]
             [return: MarshalAs(UnmanagedType.Interface)]
             get;
         }
@@ -128,29 +128,29 @@ namespace Inventor
         /// ReferencedEntity is marshalled as a bare IDispatch. Callers must cast or query it for
         /// the concrete interface they expect.
         /// </summary>
-        [DispIdAttribute(((int)(83907329u)))]
+        [DispIdAttribute(83907329)]
         object ReferencedEntity
         {
             [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-            [DispIdAttribute(((int)(83907329u)))]
+            [DispIdAttribute(83907329)]
             [return: MarshalAs(UnmanagedType.IDispatch)]
             get;
         }
         
-        [DispIdAttribute(((int)(83907330u)))]
+        [DispIdAttribute(83907330)]
         Box2d RangeBox
         {
             [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-            [DispIdAttribute(((int)(83907330u)))]
+            [DispIdAttribute(83907330)]
             [return: MarshalAs(UnmanagedType.Interface)]
             get;
         }
         
-        [DispIdAttribute(((int)(83907331u)))]
+        [DispIdAttribute(83907331)]
         SketchConstraintsEnumerator Constraints
         {
             [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-            [DispIdAttribute(((int)(83907331u)))]
+            [DispIdAttribute(83907331)]
             [return: MarshalAs(UnmanagedType.Interface)]
             get;
         }
@@ -160,26 +160,26 @@ namespace Inventor
         /// as get-only. Code that shares logic across 2D and 3D splines cannot assume it can set
         /// Reference.
         /// </summary>
-        [DispIdAttribute(((int)(83907332u)))]
+        [DispIdAttribute(83907332)]
         bool Reference
         {
             [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-            [DispIdAttribute(((int)(83907332u)))]
+            [DispIdAttribute(83907332)]
             get;
             [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-            [DispIdAttribute(((int)(83907332u)))]
+            [DispIdAttribute(83907332)]
             [param: In()]
             set;
         }
         
-        [DispIdAttribute(((int)(83907333u)))]
+        [DispIdAttribute(83907333)]
         bool Construction
         {
             [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-            [DispIdAttribute(((int)(83907333u)))]
+            [DispIdAttribute(83907333)]
             get;
             [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-            [DispIdAttribute(((int)(83907333u)))]
+            [DispIdAttribute(83907333)]
             [param: In()]
             set;
         }
@@ -188,7 +188,7 @@ namespace Inventor
         /// Delete removes the entity in the host. Any reference to this object held after the call
         /// should not be used.
         /// </summary>
-        [DispIdAttribute(((int)(83907335u)))]
+        [DispIdAttribute(83907335)]
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void Delete();
         
@@ -197,7 +197,7 @@ namespace Inventor
         /// or replace the array the caller supplies, so read the key from the variable after the
         /// call returns. KeyContext defaults to 0 when omitted.
         /// </summary>
-        [DispIdAttribute(((int)(2130706454u)))]
+        [DispIdAttribute(2130706454)]
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void GetReferenceKey([In()] [Out()] ref System.Array ReferenceKey, [In()] int KeyContext = 0);
         
@@ -205,28 +205,28 @@ namespace Inventor
         /// Check HasReferenceComponent before reading ReferenceComponent. The getter alone does not
         /// show what comes back when there is no component.
         /// </summary>
-        [DispIdAttribute(((int)(83907336u)))]
+        [DispIdAttribute(83907336)]
         bool HasReferenceComponent
         {
             [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-            [DispIdAttribute(((int)(83907336u)))]
+            [DispIdAttribute(83907336)]
             get;
         }
         
-        [DispIdAttribute(((int)(83907337u)))]
+        [DispIdAttribute(83907337)]
         ReferenceComponent ReferenceComponent
         {
             [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-            [DispIdAttribute(((int)(83907337u)))]
+            [DispIdAttribute(83907337)]
             [return: MarshalAs(UnmanagedType.Interface)]
             get;
         }
         
-        [DispIdAttribute(((int)(83899137u)))]
+        [DispIdAttribute(83899137)]
         BSplineCurve2d Geometry
         {
             [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-            [DispIdAttribute(((int)(83899137u)))]
+            [DispIdAttribute(83899137)]
             [return: MarshalAs(UnmanagedType.Interface)]
             get;
         }
@@ -234,19 +234,19 @@ namespace Inventor
         /// <summary>
         /// Length is returned as a double computed by the host, in the host's internal units.
         /// </summary>
-        [DispIdAttribute(((int)(83899138u)))]
+        [DispIdAttribute(83899138)]
         double Length
         {
             [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-            [DispIdAttribute(((int)(83899138u)))]
+            [DispIdAttribute(83899138)]
             get;
         }
         
-        [DispIdAttribute(((int)(83899139u)))]
+        [DispIdAttribute(83899139)]
         int FitPointCount
         {
             [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-            [DispIdAttribute(((int)(83899139u)))]
+            [DispIdAttribute(83899139)]
             get;
         }
         
@@ -255,11 +255,11 @@ namespace Inventor
         /// spline[i], while other languages see a FitPoint property with an index.
         /// </summary>
         [IndexerNameAttribute("FitPoint")]
-        [DispIdAttribute(((int)(83899140u)))]
+        [DispIdAttribute(83899140)]
         SketchPoint this[[In()] int index]
         {
             [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-            [DispIdAttribute(((int)(83899140u)))]
+            [DispIdAttribute(83899140)]
             [return: MarshalAs(UnmanagedType.Interface)]
             get;
         }
@@ -270,7 +270,7 @@ namespace Inventor
         /// that point the new one goes. Together these decide the order of fit points along the
         /// spline.
         /// </summary>
-        [DispIdAttribute(((int)(83899141u)))]
+        [DispIdAttribute(83899141)]
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void InsertFitPoint([In()] [MarshalAs(UnmanagedType.IDispatch)] object FitPoint, [In()] int TargetIndex, [In()] bool InsertBefore);
         
@@ -278,26 +278,26 @@ namespace Inventor
         /// Setting Closed changes the spline's topology. Constraints and the fit point count may
         /// differ after the change.
         /// </summary>
-        [DispIdAttribute(((int)(83899142u)))]
+        [DispIdAttribute(83899142)]
         bool Closed
         {
             [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-            [DispIdAttribute(((int)(83899142u)))]
+            [DispIdAttribute(83899142)]
             get;
             [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-            [DispIdAttribute(((int)(83899142u)))]
+            [DispIdAttribute(83899142)]
             [param: In()]
             set;
         }
         
-        [DispIdAttribute(((int)(83899143u)))]
+        [DispIdAttribute(83899143)]
         SplineFitMethodEnum FitMethod
         {
             [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-            [DispIdAttribute(((int)(83899143u)))]
+            [DispIdAttribute(83899143)]
             get;
             [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-            [DispIdAttribute(((int)(83899143u)))]
+            [DispIdAttribute(83899143)]
             [param: In()]
             set;
         }
@@ -314,37 +314,37 @@ namespace Inventor
     public interface SketchSpline3D
     {
         
-        [DispIdAttribute(((int)(2130706435u)))]
+        [DispIdAttribute(2130706435)]
         ObjectTypeEnum Type
         {
             [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-            [DispIdAttribute(((int)(2130706435u)))]
+            [DispIdAttribute(2130706435)]
             get;
         }
         
-        [DispIdAttribute(((int)(2130706433u)))]
+        [DispIdAttribute(2130706433)]
         Application Application
         {
             [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-            [DispIdAttribute(((int)(2130706433u)))]
+            [DispIdAttribute(2130706433)]
             [return: MarshalAs(UnmanagedType.Interface)]
             get;
         }
         
-        [DispIdAttribute(((int)(2130706434u)))]
+        [DispIdAttribute(2130706434)]
         Sketch3D Parent
         {
             [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-            [DispIdAttribute(((int)(2130706434u)))]
+            [DispIdAttribute(2130706434)]
             [return: MarshalAs(UnmanagedType.Interface)]
             get;
         }
         
-        [DispIdAttribute(((int)(2130706452u)))]
+        [DispIdAttribute(2130706452)]
         AttributeSets AttributeSets
         {
             [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-            [DispIdAttribute(((int)(2130706452u)))]
+            [DispIdAttribute(2130706452)]
             [return: MarshalAs(UnmanagedType.Interface)]
             get;
         }
@@ -353,91 +353,91 @@ namespace Inventor
         /// Constraints3D has its own DispId, distinct from the 2D Constraints. The two are not
         /// interchangeable by id.
         /// </summary>
-        [DispIdAttribute(((int)(83936775u)))]
+        [DispIdAttribute(83936775)]
         SketchConstraints3DEnumerator Constraints3D
         {
             [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-            [DispIdAttribute(((int)(83936775u)))]
+            [DispIdAttribute(83936775)]
             [return: MarshalAs(UnmanagedType.Interface)]
             get;
         }
         
-        [DispIdAttribute(((int)(83936772u)))]
+        [DispIdAttribute(83936772)]
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void Delete();
         
         /// <summary>
         /// ReferenceKey follows the same in/out array contract as the 2D GetReferenceKey.
         /// </summary>
-        [DispIdAttribute(((int)(2130706454u)))]
+        [DispIdAttribute(2130706454)]
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void GetReferenceKey([In()] [Out()] ref System.Array ReferenceKey, [In()] int KeyContext = 0);
         
-        [DispIdAttribute(((int)(83936773u)))]
+        [DispIdAttribute(83936773)]
         bool HasReferenceComponent
         {
             [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-            [DispIdAttribute(((int)(83936773u)))]
+            [DispIdAttribute(83936773)]
             get;
         }
         
-        [DispIdAttribute(((int)(83936770u)))]
+        [DispIdAttribute(83936770)]
         Box RangeBox
         {
             [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-            [DispIdAttribute(((int)(83936770u)))]
+            [DispIdAttribute(83936770)]
             [return: MarshalAs(UnmanagedType.Interface)]
             get;
         }
         
-        [DispIdAttribute(((int)(83936771u)))]
+        [DispIdAttribute(83936771)]
         bool Reference
         {
             [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-            [DispIdAttribute(((int)(83936771u)))]
+            [DispIdAttribute(83936771)]
             get;
         }
         
-        [DispIdAttribute(((int)(83936769u)))]
+        [DispIdAttribute(83936769)]
         object ReferencedEntity
         {
             [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-            [DispIdAttribute(((int)(83936769u)))]
+            [DispIdAttribute(83936769)]
             [return: MarshalAs(UnmanagedType.IDispatch)]
             get;
         }
         
-        [DispIdAttribute(((int)(83936774u)))]
+        [DispIdAttribute(83936774)]
         ReferenceComponent ReferenceComponent
         {
             [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-            [DispIdAttribute(((int)(83936774u)))]
+            [DispIdAttribute(83936774)]
             [return: MarshalAs(UnmanagedType.Interface)]
             get;
         }
         
-        [DispIdAttribute(((int)(83939073u)))]
+        [DispIdAttribute(83939073)]
         BSplineCurve Geometry
         {
             [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-            [DispIdAttribute(((int)(83939073u)))]
+            [DispIdAttribute(83939073)]
             [return: MarshalAs(UnmanagedType.Interface)]
             get;
         }
         
-        [DispIdAttribute(((int)(83939074u)))]
+        [DispIdAttribute(83939074)]
         double Length
         {
             [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-            [DispIdAttribute(((int)(83939074u)))]
+            [DispIdAttribute(83939074)]
             get;
         }
         
-        [DispIdAttribute(((int)(83939075u)))]
+        [DispIdAttribute(83939075)]
         bool Closed
         {
             [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-            [DispIdAttribute(((int)(83939075u)))]
+            [DispIdAttribute(83939075)]
             get;
         }
     }
@@ -455,51 +455,51 @@ namespace Inventor
     public interface SketchSpline3DProxy
     {
         
-        [DispIdAttribute(((int)(2130706435u)))]
+        [DispIdAttribute(2130706435)]
         ObjectTypeEnum Type
         {
             [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-            [DispIdAttribute(((int)(2130706435u)))]
+            [DispIdAttribute(2130706435)]
             get;
         }
         
-        [DispIdAttribute(((int)(2130706433u)))]
+        [DispIdAttribute(2130706433)]
         Application Application
         {
             [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-            [DispIdAttribute(((int)(2130706433u)))]
+            [DispIdAttribute(2130706433)]
             [return: MarshalAs(UnmanagedType.Interface)]
             get;
         }
         
-        [DispIdAttribute(((int)(2130706434u)))]
+        [DispIdAttribute(2130706434)]
         Sketch3D Parent
         {
             [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-            [DispIdAttribute(((int)(2130706434u)))]
+            [DispIdAttribute(2130706434)]
             [return: MarshalAs(UnmanagedType.Interface)]
             get;
         }
         
-        [DispIdAttribute(((int)(2130706452u)))]
+        [DispIdAttribute(2130706452)]
         AttributeSets AttributeSets
         {
             [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-            [DispIdAttribute(((int)(2130706452u)))]
+            [DispIdAttribute(2130706452)]
             [return: MarshalAs(UnmanagedType.Interface)]
             get;
         }
         
-        [DispIdAttribute(((int)(83936775u)))]
+        [DispIdAttribute(83936775)]
         SketchConstraints3DEnumerator Constraints3D
         {
             [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-            [DispIdAttribute(((int)(83936775u)))]
+            [DispIdAttribute(83936775)]
             [return: MarshalAs(UnmanagedType.Interface)]
             get;
         }
         
-        [DispIdAttribute(((int)(83936772u)))]
+        [DispIdAttribute(83936772)]
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void Delete();
         
@@ -507,49 +507,49 @@ namespace Inventor
         /// A key taken from the proxy is obtained through the occurrence context. Do not assume it
         /// equals the key of NativeObject.
         /// </summary>
-        [DispIdAttribute(((int)(2130706454u)))]
+        [DispIdAttribute(2130706454)]
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void GetReferenceKey([In()] [Out()] ref System.Array ReferenceKey, [In()] int KeyContext = 0);
         
-        [DispIdAttribute(((int)(83936773u)))]
+        [DispIdAttribute(83936773)]
         bool HasReferenceComponent
         {
             [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-            [DispIdAttribute(((int)(83936773u)))]
+            [DispIdAttribute(83936773)]
             get;
         }
         
-        [DispIdAttribute(((int)(83936770u)))]
+        [DispIdAttribute(83936770)]
         Box RangeBox
         {
             [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-            [DispIdAttribute(((int)(83936770u)))]
+            [DispIdAttribute(83936770)]
             [return: MarshalAs(UnmanagedType.Interface)]
             get;
         }
         
-        [DispIdAttribute(((int)(83936771u)))]
+        [DispIdAttribute(83936771)]
         bool Reference
         {
             [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-            [DispIdAttribute(((int)(83936771u)))]
+            [DispIdAttribute(83936771)]
             get;
         }
         
-        [DispIdAttribute(((int)(83936769u)))]
+        [DispIdAttribute(83936769)]
         object ReferencedEntity
         {
             [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-            [DispIdAttribute(((int)(83936769u)))]
+            [DispIdAttribute(83936769)]
             [return: MarshalAs(UnmanagedType.IDispatch)]
             get;
         }
         
-        [DispIdAttribute(((int)(83936774u)))]
+        [DispIdAttribute(83936774)]
         ReferenceComponent ReferenceComponent
         {
             [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-            [DispIdAttribute(((int)(83936774u)))]
+            [DispIdAttribute(83936774)]
             [return: MarshalAs(UnmanagedType.Interface)]
             get;
         }
@@ -558,28 +558,28 @@ namespace Inventor
         /// Geometry read through the proxy is not guaranteed to match NativeObject.Geometry. Use
         /// the proxy when positions must be in the context where it is viewed.
         /// </summary>
-        [DispIdAttribute(((int)(83939073u)))]
+        [DispIdAttribute(83939073)]
         BSplineCurve Geometry
         {
             [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-            [DispIdAttribute(((int)(83939073u)))]
+            [DispIdAttribute(83939073)]
             [return: MarshalAs(UnmanagedType.Interface)]
             get;
         }
         
-        [DispIdAttribute(((int)(83939074u)))]
+        [DispIdAttribute(83939074)]
         double Length
         {
             [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-            [DispIdAttribute(((int)(83939074u)))]
+            [DispIdAttribute(83939074)]
             get;
         }
         
-        [DispIdAttribute(((int)(83939075u)))]
+        [DispIdAttribute(83939075)]
         bool Closed
         {
             [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-            [DispIdAttribute(((int)(83939075u)))]
+            [DispIdAttribute(83939075)]
             get;
         }
 
@@ -587,11 +587,11 @@ namespace Inventor
         /// NativeObject returns the spline inside its own part. Edits made through it act on that
         /// part, not only on this occurrence.
         /// </summary>
-        [DispIdAttribute(((int)(67114033u)))]
+        [DispIdAttribute(67114033)]
         SketchSpline3D NativeObject
         {
             [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-            [DispIdAttribute(((int)(67114033u)))]
+            [DispIdAttribute(67114033)]
             [return: MarshalAs(UnmanagedType.Interface)]
             get;
         }
@@ -599,11 +599,11 @@ namespace Inventor
         /// <summary>
         /// ContainingOccurrence is the assembly occurrence that this proxy is viewed through.
         /// </summary>
-        [DispIdAttribute(((int)(67114035u)))]
+        [DispIdAttribute(67114035)]
         ComponentOccurrence ContainingOccurrence
         {
             [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-            [DispIdAttribute(((int)(67114035u)))]
+            [DispIdAttribute(67114035)]
             [return: MarshalAs(UnmanagedType.Interface)]
             get;
         }

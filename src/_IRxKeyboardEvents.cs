@@ -26,14 +26,14 @@ namespace Inventor {
         /// The DispIds of Parent and Application must stay as declared, since late-bound callers
         /// reach them by these numbers.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(0x7f000002)))]
+        [System.Runtime.InteropServices.DispIdAttribute(0x7f000002)]
         Inventor.InteractionEvents Parent {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
         }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(0x7f000001)))]
+        [System.Runtime.InteropServices.DispIdAttribute(0x7f000001)]
         Inventor.Application Application {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]

@@ -16,13 +16,13 @@ namespace Inventor {
         /// Type, Application and Parent take reserved DispIds shared by many interfaces; changing
         /// them breaks late-bound calls.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(0x7f000003)))]
+        [System.Runtime.InteropServices.DispIdAttribute(0x7f000003)]
         Inventor.ObjectTypeEnum Type {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(0x7f000001)))]
+        [System.Runtime.InteropServices.DispIdAttribute(0x7f000001)]
         Inventor.Application Application {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
@@ -33,14 +33,14 @@ namespace Inventor {
         /// Parent is typed as the general ComponentDefinition and is not narrowed to the owning
         /// part.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(0x7f000002)))]
+        [System.Runtime.InteropServices.DispIdAttribute(0x7f000002)]
         Inventor.ComponentDefinition Parent {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
         }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(0x7f000014)))]
+        [System.Runtime.InteropServices.DispIdAttribute(0x7f000014)]
         Inventor.AttributeSets AttributeSets {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
@@ -51,7 +51,7 @@ namespace Inventor {
         /// Name is marshalled as a BSTR in both directions; the setter passes the managed string in
         /// as a BSTR.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(0x5000301)))]
+        [System.Runtime.InteropServices.DispIdAttribute(0x5000301)]
         string Name {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
@@ -62,7 +62,7 @@ namespace Inventor {
             set;
         }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(0x5000302)))]
+        [System.Runtime.InteropServices.DispIdAttribute(0x5000302)]
         Inventor.HealthStatusEnum HealthStatus {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
@@ -72,7 +72,7 @@ namespace Inventor {
         /// Both accessors of each read-write property keep their own vtable slots, getter first, so
         /// the setter must stay after the getter.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(0x5000305)))]
+        [System.Runtime.InteropServices.DispIdAttribute(0x5000305)]
         bool Adaptive {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
@@ -89,21 +89,21 @@ namespace Inventor {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void Delete([System.Runtime.InteropServices.In()] bool RetainConsumedSketches = false, [System.Runtime.InteropServices.In()] bool RetainDependentFeaturesAndSketches = false, [System.Runtime.InteropServices.In()] bool RetainDependentWorkFeatures = false);
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(0x5000304)))]
+        [System.Runtime.InteropServices.DispIdAttribute(0x5000304)]
         Inventor.Box RangeBox {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
         }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(0x5000306)))]
+        [System.Runtime.InteropServices.DispIdAttribute(0x5000306)]
         Inventor.Faces Faces {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
         }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(0x5000309)))]
+        [System.Runtime.InteropServices.DispIdAttribute(0x5000309)]
         Inventor.SurfaceBody SurfaceBody {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
@@ -114,7 +114,7 @@ namespace Inventor {
         /// Setting Suppressed changes the feature in the model, so reading Faces or SurfaceBody
         /// afterwards may give different results.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(0x500030a)))]
+        [System.Runtime.InteropServices.DispIdAttribute(0x500030a)]
         bool Suppressed {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;

@@ -10,13 +10,13 @@ namespace Inventor {
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface _IRxKnitFeatures {
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(0x7f000003)))]
+        [System.Runtime.InteropServices.DispIdAttribute(0x7f000003)]
         Inventor.ObjectTypeEnum Type {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(0x7f000001)))]
+        [System.Runtime.InteropServices.DispIdAttribute(0x7f000001)]
         Inventor.Application Application {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
@@ -27,7 +27,7 @@ namespace Inventor {
         /// DispId 0 makes the indexer the default member. The index is a VARIANT, so the caller may
         /// pass any type the host accepts, such as a number or a name.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(0)))]
+        [System.Runtime.InteropServices.DispIdAttribute(0)]
         Inventor.KnitFeature this[[System.Runtime.InteropServices.In(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object index] {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
@@ -37,7 +37,7 @@ namespace Inventor {
         /// <summary>
         /// Count uses a reserved DispId shared by collection interfaces.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(0x7f000006)))]
+        [System.Runtime.InteropServices.DispIdAttribute(0x7f000006)]
         int Count {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;

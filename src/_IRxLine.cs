@@ -34,7 +34,7 @@ namespace Inventor {
         /// RootPoint and Direction are objects that can be set; Direction is typed as a UnitVector,
         /// so it carries only an orientation.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(0x4000c33)))]
+        [System.Runtime.InteropServices.DispIdAttribute(0x4000c33)]
         Inventor.Point RootPoint {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
@@ -45,7 +45,7 @@ namespace Inventor {
             set;
         }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(0x4000c34)))]
+        [System.Runtime.InteropServices.DispIdAttribute(0x4000c34)]
         Inventor.UnitVector Direction {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
@@ -59,7 +59,7 @@ namespace Inventor {
         /// <summary>
         /// Evaluator is read-only and returns a CurveEvaluator for querying this line as a curve.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(0x4000c35)))]
+        [System.Runtime.InteropServices.DispIdAttribute(0x4000c35)]
         Inventor.CurveEvaluator Evaluator {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]

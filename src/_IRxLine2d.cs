@@ -33,7 +33,7 @@ namespace Inventor {
         /// The DispIds in this block differ from the 3D line's, so the two interfaces cannot be
         /// swapped in late-bound calls.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(0x4000cb3)))]
+        [System.Runtime.InteropServices.DispIdAttribute(0x4000cb3)]
         Inventor.Point2d RootPoint {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
@@ -47,7 +47,7 @@ namespace Inventor {
         /// <summary>
         /// Direction is typed as a UnitVector2d, so it carries only an orientation in the plane.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(0x4000cb4)))]
+        [System.Runtime.InteropServices.DispIdAttribute(0x4000cb4)]
         Inventor.UnitVector2d Direction {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
@@ -61,7 +61,7 @@ namespace Inventor {
         /// <summary>
         /// Evaluator returns a Curve2dEvaluator, the 2D form of the curve evaluator.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(0x4000cb5)))]
+        [System.Runtime.InteropServices.DispIdAttribute(0x4000cb5)]
         Inventor.Curve2dEvaluator Evaluator {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]

@@ -11,7 +11,7 @@ namespace Inventor {
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface _IRxLineAndFaceWorkPointDef {
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(0x7f000001)))]
+        [System.Runtime.InteropServices.DispIdAttribute(0x7f000001)]
         Inventor.Application Application {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
@@ -21,14 +21,14 @@ namespace Inventor {
         /// <summary>
         /// Parent is the WorkPoint that this definition belongs to.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(0x7f000002)))]
+        [System.Runtime.InteropServices.DispIdAttribute(0x7f000002)]
         Inventor.WorkPoint Parent {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
         }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(0x7f000003)))]
+        [System.Runtime.InteropServices.DispIdAttribute(0x7f000003)]
         Inventor.ObjectTypeEnum Type {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
@@ -44,14 +44,14 @@ namespace Inventor {
         /// <summary>
         /// Line is typed as object and needs a runtime type check or a cast before use.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(0x5002003)))]
+        [System.Runtime.InteropServices.DispIdAttribute(0x5002003)]
         object Line {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
             get;
         }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(0x5002004)))]
+        [System.Runtime.InteropServices.DispIdAttribute(0x5002004)]
         Inventor.Face Face {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]

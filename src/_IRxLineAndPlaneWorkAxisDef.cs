@@ -10,21 +10,21 @@ namespace Inventor {
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface _IRxLineAndPlaneWorkAxisDef {
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(0x7f000001)))]
+        [System.Runtime.InteropServices.DispIdAttribute(0x7f000001)]
         Inventor.Application Application {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
         }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(0x7f000002)))]
+        [System.Runtime.InteropServices.DispIdAttribute(0x7f000002)]
         Inventor.WorkAxis Parent {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
         }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(0x7f000003)))]
+        [System.Runtime.InteropServices.DispIdAttribute(0x7f000003)]
         Inventor.ObjectTypeEnum Type {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
@@ -41,14 +41,14 @@ namespace Inventor {
         /// Line and Plane are read-only here. Both are untyped, so callers must check the runtime
         /// type before casting.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(0x5001a03)))]
+        [System.Runtime.InteropServices.DispIdAttribute(0x5001a03)]
         object Line {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
             get;
         }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(0x5001a04)))]
+        [System.Runtime.InteropServices.DispIdAttribute(0x5001a04)]
         object Plane {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]

@@ -10,21 +10,21 @@ namespace Inventor {
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface _IRxLineAndPointWorkPlaneDef {
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(0x7f000001)))]
+        [System.Runtime.InteropServices.DispIdAttribute(0x7f000001)]
         Inventor.Application Application {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
         }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(0x7f000002)))]
+        [System.Runtime.InteropServices.DispIdAttribute(0x7f000002)]
         Inventor.WorkPlane Parent {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
         }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(0x7f000003)))]
+        [System.Runtime.InteropServices.DispIdAttribute(0x7f000003)]
         Inventor.ObjectTypeEnum Type {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
@@ -40,14 +40,14 @@ namespace Inventor {
         /// <summary>
         /// Line and Point are untyped and read-only, so they need a cast before use.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(0x5000a03)))]
+        [System.Runtime.InteropServices.DispIdAttribute(0x5000a03)]
         object Line {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
             get;
         }
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(0x5000a04)))]
+        [System.Runtime.InteropServices.DispIdAttribute(0x5000a04)]
         object Point {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
