@@ -11,7 +11,7 @@ namespace Inventor
 	/// Late-bound IDispatch interface: calls dispatch by DispId, so each DispId must match the
 	/// server's, not the member order.
 	/// </summary>
-	[TypeLibTypeAttribute(((System.Int16)(4096)))]
+	[TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable)]
 	[InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
 	[DefaultMemberAttribute("Type")]
 	[GuidAttribute("C343ED7B-A129-11D3-B799-0060B0F159EF")]
@@ -21,7 +21,7 @@ namespace Inventor
 		/// <summary>
 		/// DispId 0 makes Type the default member, which is why DefaultMemberAttribute names it.
 		/// </summary>
-		[DispIdAttribute(((System.Int32)(0)))]
+		[DispIdAttribute(0)]
 		ObjectTypeEnum Type 
 		{ 
 			// PreserveSig means a failing HRESULT is not turned into an exception by this
@@ -34,7 +34,7 @@ namespace Inventor
 		/// <summary>
 		/// Id is read-write; the setter takes the value in only, with nothing marshalled back.
 		/// </summary>
-		[DispIdAttribute(((System.Int32)(50344194)))]
+		[DispIdAttribute(50344194)]
 		int Id 
 		{ 
 			[DispId(50344194)]
@@ -49,7 +49,7 @@ namespace Inventor
 		/// <summary>
 		/// Strings cross as BSTRs in both directions; the marshaller allocates and frees them.
 		/// </summary>
-		[DispIdAttribute(((System.Int32)(50344195)))]
+		[DispIdAttribute(50344195)]
 		string Caption 
 		{ 
 			[DispId(50344195)]
@@ -62,7 +62,7 @@ namespace Inventor
 			[param: In][param: MarshalAs(UnmanagedType.BStr)]
 			set;
 		}
-		[DispIdAttribute(((System.Int32)(50344196)))]
+		[DispIdAttribute(50344196)]
 		string DescriptionText 
 		{ 
 			[DispId(50344196)]
@@ -75,7 +75,7 @@ namespace Inventor
 			[param: In][param: MarshalAs(UnmanagedType.BStr)]
 			set;
 		}
-		[DispIdAttribute(((System.Int32)(50344197)))]
+		[DispIdAttribute(50344197)]
 		string ToolTipText 
 		{ 
 			[DispId(50344197)]
@@ -91,7 +91,7 @@ namespace Inventor
 		/// <summary>
 		/// Enabled and Visible are separate flags, so a command can be visible yet disabled.
 		/// </summary>
-		[DispIdAttribute(((System.Int32)(50344198)))]
+		[DispIdAttribute(50344198)]
 		bool Enabled 
 		{ 
 			[DispId(50344198)]
@@ -103,7 +103,7 @@ namespace Inventor
 			[param: In]
 			set;
 		}
-		[DispIdAttribute(((System.Int32)(50344199)))]
+		[DispIdAttribute(50344199)]
 		bool Visible 
 		{ 
 			[DispId(50344199)]
@@ -118,7 +118,7 @@ namespace Inventor
 		/// <summary>
 		/// BuiltIn has only a getter; the flag cannot be changed from here.
 		/// </summary>
-		[DispIdAttribute(((System.Int32)(50344193)))]
+		[DispIdAttribute(50344193)]
 		bool BuiltIn 
 		{ 
 			[DispId(50344193)]
@@ -130,7 +130,7 @@ namespace Inventor
 		/// Delete takes no arguments and returns nothing, so success cannot be read from the return
 		/// value.
 		/// </summary>
-		[DispIdAttribute(((System.Int32)(50344200)))]
+		[DispIdAttribute(50344200)]
 		[MethodImpl((MethodImplOptions.InternalCall | 
 			MethodImplOptions.PreserveSig))]
 		void Delete();

@@ -11,7 +11,7 @@ namespace Inventor
 	/// </summary>
 	[GuidAttribute("EF0F253F-6AF9-40A8-BD13-B136E00B6588")]
 	[ComImport()]
-	[TypeLibTypeAttribute(((System.Int16)(4096)))]
+	[TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable)]
 	[InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
 	public interface CommandBar
 	{
@@ -19,7 +19,7 @@ namespace Inventor
 		/// DispIds near 2130706433 are shared by Type, Parent and Application across these
 		/// interfaces.
 		/// </summary>
-		[DispIdAttribute(((System.Int32)(2130706435)))]
+		[DispIdAttribute(2130706435)]
 		ObjectTypeEnum Type 
 		{ 
 			[DispId(2130706435)]
@@ -31,7 +31,7 @@ namespace Inventor
 		/// Parent and Application share one return type but use separate DispIds, so they are
 		/// distinct calls.
 		/// </summary>
-		[DispIdAttribute(((System.Int32)(2130706434)))]
+		[DispIdAttribute(2130706434)]
 		Application Parent 
 		{ 
 			[DispId(2130706434)]
@@ -40,7 +40,7 @@ namespace Inventor
 			[return: MarshalAs(UnmanagedType.Interface)]
 			get;
 		}
-		[DispIdAttribute(((System.Int32)(2130706433)))]
+		[DispIdAttribute(2130706433)]
 		Application Application 
 		{ 
 			[DispId(2130706433)]
@@ -53,7 +53,7 @@ namespace Inventor
 		/// Controls uses a different DispId here than in CommandBarBase, so the two cannot be
 		/// swapped.
 		/// </summary>
-		[DispIdAttribute(((System.Int32)(50364930)))]
+		[DispIdAttribute(50364930)]
 		CommandBarControls Controls 
 		{ 
 			[DispId(50364930)]
@@ -62,7 +62,7 @@ namespace Inventor
 			[return: MarshalAs(UnmanagedType.Interface)]
 			get;
 		}
-		[DispIdAttribute(((System.Int32)(50364929)))]
+		[DispIdAttribute(50364929)]
 		bool BuiltIn 
 		{ 
 			[DispId(50364929)]

@@ -12,11 +12,11 @@ namespace Inventor
 	/// </summary>
 	[ComImport()]
 	[InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
-	[TypeLibTypeAttribute(((System.Int16)(4096)))]
+	[TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable)]
 	[GuidAttribute("582865AB-F113-4939-8796-336EA266F8B2")]
 	public interface CommandBarBase
 	{
-		[DispIdAttribute(((System.Int32)(2130706435)))]
+		[DispIdAttribute(2130706435)]
 		ObjectTypeEnum Type 
 		{ 
 			[DispId(2130706435)]
@@ -24,7 +24,7 @@ namespace Inventor
 				MethodImplOptions.PreserveSig))]
 			get;
 		}
-		[DispIdAttribute(((System.Int32)(50375682)))]
+		[DispIdAttribute(50375682)]
 		CommandBarControls Controls 
 		{ 
 			[DispId(50375682)]
@@ -37,7 +37,7 @@ namespace Inventor
 		/// DisplayName and InternalName are read-only here; both are set only through
 		/// CommandBarBaseCollection.Add.
 		/// </summary>
-		[DispIdAttribute(((System.Int32)(50375684)))]
+		[DispIdAttribute(50375684)]
 		string DisplayName 
 		{ 
 			[DispId(50375684)]
@@ -46,7 +46,7 @@ namespace Inventor
 			[return: MarshalAs(UnmanagedType.BStr)]
 			get;
 		}
-		[DispIdAttribute(((System.Int32)(50375691)))]
+		[DispIdAttribute(50375691)]
 		string InternalName 
 		{ 
 			[DispId(50375691)]

@@ -10,13 +10,13 @@ namespace Inventor
 	/// <summary>
 	/// Collection reached through IDispatch; DispId 0 is the default indexer.
 	/// </summary>
-	[TypeLibTypeAttribute(((System.Int16)(4096)))]
+	[TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable)]
 	[GuidAttribute("51BAA695-F419-4D00-B6C5-7C32F4114562")]
 	[InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
 	[ComImport()]
 	public interface CommandBarBaseCollection
 	{
-		[DispIdAttribute(((System.Int32)(2130706435)))]
+		[DispIdAttribute(2130706435)]
 		ObjectTypeEnum Type 
 		{ 
 			[DispId(2130706435)]
@@ -24,7 +24,7 @@ namespace Inventor
 				MethodImplOptions.PreserveSig))]
 			get;
 		}
-		[DispIdAttribute(((System.Int32)(2130706433)))]
+		[DispIdAttribute(2130706433)]
 		Application Application 
 		{ 
 			[DispId(2130706433)]
@@ -37,7 +37,7 @@ namespace Inventor
 		/// The index is passed as a VARIANT, so any type that marshals to one can be used as the
 		/// key.
 		/// </summary>
-		[DispIdAttribute(((System.Int32)(0)))]
+		[DispIdAttribute(0)]
 
 
 		CommandBarBase this[[In][MarshalAs(UnmanagedType.Struct)] object index] 
@@ -48,7 +48,7 @@ namespace Inventor
 			[return: MarshalAs(UnmanagedType.Interface)]
 			get;
 		}
-		[DispIdAttribute(((System.Int32)(2130706438)))]
+		[DispIdAttribute(2130706438)]
 		int Count 
 		{ 
 			[DispId(2130706438)]
@@ -60,8 +60,8 @@ namespace Inventor
 		/// DispId -4 is the standard NewEnum id; the custom marshaler wraps the returned
 		/// IEnumVARIANT so foreach works.
 		/// </summary>
-		[TypeLibFuncAttribute(((System.Int16)(1)))]
-		[DispIdAttribute(((System.Int32)(-4)))]
+		[TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
+		[DispIdAttribute(-4)]
 		[MethodImpl((MethodImplOptions.InternalCall | 
 			MethodImplOptions.PreserveSig))]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = 
@@ -71,7 +71,7 @@ namespace Inventor
 		/// InternalName is optional; when left out, it arrives as a missing VARIANT instead of a
 		/// null string.
 		/// </summary>
-		[DispIdAttribute(((System.Int32)(50375425)))]
+		[DispIdAttribute(50375425)]
 		[MethodImpl((MethodImplOptions.InternalCall | 
 			MethodImplOptions.PreserveSig))]
 		[return: MarshalAs(UnmanagedType.Interface)]

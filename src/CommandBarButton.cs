@@ -13,10 +13,10 @@ namespace Inventor
 	[GuidAttribute("E538F3DF-5386-4537-ABDB-82C476C4274D")]
 	[ComImport()]
 	[InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
-	[TypeLibTypeAttribute(((System.Int16)(4096)))]
+	[TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable)]
 	public interface CommandBarButton
 	{
-		[DispIdAttribute(((System.Int32)(2130706435)))]
+		[DispIdAttribute(2130706435)]
 		ObjectTypeEnum Type 
 		{ 
 			[DispId(2130706435)]
@@ -24,7 +24,7 @@ namespace Inventor
 				MethodImplOptions.PreserveSig))]
 			get;
 		}
-		[DispIdAttribute(((System.Int32)(2130706433)))]
+		[DispIdAttribute(2130706433)]
 		Application Application 
 		{ 
 			[DispId(2130706433)]
@@ -36,7 +36,7 @@ namespace Inventor
 		/// <summary>
 		/// GroupBegins is the one writable property here.
 		/// </summary>
-		[DispIdAttribute(((System.Int32)(50365442)))]
+		[DispIdAttribute(50365442)]
 		bool GroupBegins 
 		{ 
 			[DispId(50365442)]
@@ -51,7 +51,7 @@ namespace Inventor
 		/// <summary>
 		/// Read-only link to the ControlDefinition behind this button.
 		/// </summary>
-		[DispIdAttribute(((System.Int32)(50365453)))]
+		[DispIdAttribute(50365453)]
 		ControlDefinition ControlDefinition 
 		{ 
 			[DispId(50365453)]
@@ -60,7 +60,7 @@ namespace Inventor
 			[return: MarshalAs(UnmanagedType.Interface)]
 			get;
 		}
-		[DispIdAttribute(((System.Int32)(50365444)))]
+		[DispIdAttribute(50365444)]
 		[MethodImpl((MethodImplOptions.InternalCall | 
 			MethodImplOptions.PreserveSig))]
 		void Delete();

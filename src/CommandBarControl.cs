@@ -13,10 +13,10 @@ namespace Inventor
 	[GuidAttribute("4BF433DE-1B2F-4ADE-B71C-0C826CF2CC88")]
 	[ComImport()]
 	[InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
-	[TypeLibTypeAttribute(((System.Int16)(4096)))]
+	[TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable)]
 	public interface CommandBarControl
 	{
-		[DispIdAttribute(((System.Int32)(2130706435)))]
+		[DispIdAttribute(2130706435)]
 		ObjectTypeEnum Type 
 		{ 
 			[DispId(2130706435)]
@@ -24,7 +24,7 @@ namespace Inventor
 				MethodImplOptions.PreserveSig))]
 			get;
 		}
-		[DispIdAttribute(((System.Int32)(2130706433)))]
+		[DispIdAttribute(2130706433)]
 		Application Application 
 		{ 
 			[DispId(2130706433)]
@@ -33,7 +33,7 @@ namespace Inventor
 			[return: MarshalAs(UnmanagedType.Interface)]
 			get;
 		}
-		[DispIdAttribute(((System.Int32)(50365442)))]
+		[DispIdAttribute(50365442)]
 		bool GroupBegins 
 		{ 
 			[DispId(50365442)]
@@ -45,7 +45,7 @@ namespace Inventor
 			[param: In]
 			set;
 		}
-		[DispIdAttribute(((System.Int32)(50365453)))]
+		[DispIdAttribute(50365453)]
 		ControlDefinition ControlDefinition 
 		{ 
 			[DispId(50365453)]
@@ -57,7 +57,7 @@ namespace Inventor
 		/// <summary>
 		/// Delete shares DispId 50365444 with CommandBarButton.Delete.
 		/// </summary>
-		[DispIdAttribute(((System.Int32)(50365444)))]
+		[DispIdAttribute(50365444)]
 		[MethodImpl((MethodImplOptions.InternalCall | 
 			MethodImplOptions.PreserveSig))]
 		void Delete();

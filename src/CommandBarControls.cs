@@ -10,13 +10,13 @@ namespace Inventor
 	/// <summary>
 	/// Controls collection reached by DispId, with an indexer, Count and a standard enumerator.
 	/// </summary>
-	[TypeLibTypeAttribute(((System.Int16)(4096)))]
+	[TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable)]
 	[GuidAttribute("67B1BC45-4518-4DB9-A5D3-C0364374BB80")]
 	[InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
 	[ComImport()]
 	public interface CommandBarControls
 	{
-		[DispIdAttribute(((System.Int32)(2130706435)))]
+		[DispIdAttribute(2130706435)]
 		ObjectTypeEnum Type 
 		{ 
 			[DispId(2130706435)]
@@ -24,7 +24,7 @@ namespace Inventor
 				MethodImplOptions.PreserveSig))]
 			get;
 		}
-		[DispIdAttribute(((System.Int32)(2130706433)))]
+		[DispIdAttribute(2130706433)]
 		Application Application 
 		{ 
 			[DispId(2130706433)]
@@ -36,7 +36,7 @@ namespace Inventor
 		/// <summary>
 		/// The index is marshalled as a VARIANT, so it is not limited to an integer.
 		/// </summary>
-		[DispIdAttribute(((System.Int32)(0)))]
+		[DispIdAttribute(0)]
 
 
 		CommandBarControl this[[In][MarshalAs(UnmanagedType.Struct)] object index] 
@@ -47,7 +47,7 @@ namespace Inventor
 			[return: MarshalAs(UnmanagedType.Interface)]
 			get;
 		}
-		[DispIdAttribute(((System.Int32)(2130706438)))]
+		[DispIdAttribute(2130706438)]
 		int Count 
 		{ 
 			[DispId(2130706438)]
@@ -59,19 +59,19 @@ namespace Inventor
 		/// DispId -4 and the custom marshaler turn the returned IEnumVARIANT into an IEnumerator
 		/// for foreach.
 		/// </summary>
-		[TypeLibFuncAttribute(((System.Int16)(1)))]
-		[DispIdAttribute(((System.Int32)(-4)))]
+		[TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
+		[DispIdAttribute(-4)]
 		[MethodImpl((MethodImplOptions.InternalCall | 
 			MethodImplOptions.PreserveSig))]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = 
 			typeof(EnumeratorToEnumVariantMarshaler))]
 		IEnumerator GetEnumerator();
 		/// <summary>
-		/// TypeLibFunc flag 64 marks _Add hidden; it takes a Command and a Temporary argument,
+		/// FHidden marks _Add hidden; it takes a Command and a Temporary argument,
 		/// which Add does not.
 		/// </summary>
-		[TypeLibFuncAttribute(((System.Int16)(64)))]
-		[DispIdAttribute(((System.Int32)(50365185)))]
+		[TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
+		[DispIdAttribute(50365185)]
 		[MethodImpl((MethodImplOptions.InternalCall | 
 			MethodImplOptions.PreserveSig))]
 		[return: MarshalAs(UnmanagedType.Interface)]
@@ -84,7 +84,7 @@ namespace Inventor
 		/// Add takes a ControlDefinition and an optional Before position; each left-out optional
 		/// arrives as a missing VARIANT.
 		/// </summary>
-		[DispIdAttribute(((System.Int32)(50365186)))]
+		[DispIdAttribute(50365186)]
 		[MethodImpl((MethodImplOptions.InternalCall | 
 			MethodImplOptions.PreserveSig))]
 		[return: MarshalAs(UnmanagedType.Interface)]

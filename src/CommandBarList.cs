@@ -11,11 +11,11 @@ namespace Inventor
 	/// </summary>
 	[GuidAttribute("16EF0082-3213-4E37-AF75-5CB2BF738741")]
 	[ComImport()]
-	[TypeLibTypeAttribute(((System.Int16)(4096)))]
+	[TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable)]
 	[InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
 	public interface CommandBarList
 	{
-		[DispIdAttribute(((System.Int32)(2130706435)))]
+		[DispIdAttribute(2130706435)]
 		ObjectTypeEnum Type 
 		{ 
 			[DispId(2130706435)]
@@ -23,7 +23,7 @@ namespace Inventor
 				MethodImplOptions.PreserveSig))]
 			get;
 		}
-		[DispIdAttribute(((System.Int32)(2130706433)))]
+		[DispIdAttribute(2130706433)]
 		Application Application 
 		{ 
 			[DispId(2130706433)]
@@ -32,7 +32,7 @@ namespace Inventor
 			[return: MarshalAs(UnmanagedType.Interface)]
 			get;
 		}
-		[DispIdAttribute(((System.Int32)(2130706438)))]
+		[DispIdAttribute(2130706438)]
 		int Count 
 		{ 
 			[DispId(2130706438)]
@@ -44,7 +44,7 @@ namespace Inventor
 		/// The bar is passed as a raw IDispatch object, so no CommandBar type check happens on this
 		/// side.
 		/// </summary>
-		[DispIdAttribute(((System.Int32)(50376706)))]
+		[DispIdAttribute(50376706)]
 		[MethodImpl((MethodImplOptions.InternalCall | 
 			MethodImplOptions.PreserveSig))]
 		void Add([In][MarshalAs(UnmanagedType.IDispatch)] object CommandBar);

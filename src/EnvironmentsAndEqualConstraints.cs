@@ -17,9 +17,9 @@ namespace Inventor
     public delegate void EnvironmentBaseHandlerEventsSink_OnDeactivateEventHandler();
 
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)4096)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("BC985A7D-4B44-4089-870D-0AEE95D5E86A")]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute((System.Int16)2)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface EnvironmentBaseCollection
     {
         
@@ -78,12 +78,12 @@ namespace Inventor
         /// DispId -4 is the standard DISPID_NEWENUM. The custom marshaler turns the IEnumVARIANT
         /// that the server returns into a managed IEnumerator, which is what lets foreach walk this
         /// collection. Without the MarshalAs, the COM return value could not be converted to
-        /// IEnumerator. TypeLibFunc 1 marks the member as restricted, matching the type library.
+        /// IEnumerator. FRestricted marks the member as restricted, matching the type library.
         /// </summary>
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Cust" +
             "omMarshalers, Version=1.0.3300.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50" +
             "a3a")]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute((System.Int16)1)]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [System.Runtime.InteropServices.DispIdAttribute(-4)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         System.Collections.IEnumerator GetEnumerator();
@@ -107,9 +107,9 @@ namespace Inventor
     /// method names, decide which handler runs.
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)4096)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("165776AC-95DC-4BD0-8288-BE844390282F")]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute((System.Int16)2)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface EnvironmentBaseHandlerEventsSink
     {
         
@@ -130,9 +130,9 @@ namespace Inventor
     }
 
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)4096)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("D23D422B-C248-4EA4-98AF-9E6390C99964")]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute((System.Int16)2)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface Environments
     {
         
@@ -182,16 +182,16 @@ namespace Inventor
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Cust" +
             "omMarshalers, Version=1.0.3300.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50" +
             "a3a")]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute((System.Int16)1)]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [System.Runtime.InteropServices.DispIdAttribute(-4)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         System.Collections.IEnumerator GetEnumerator();
     }
 
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)4096)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("8006A07E-ECC4-11D4-8DE9-0010B541CAA8")]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute((System.Int16)2)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface EqualLengthConstraint
     {
         
@@ -269,8 +269,8 @@ namespace Inventor
     }
 
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)4096)]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute((System.Int16)2)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("8006A080-ECC4-11D4-8DE9-0010B541CAA8")]
     public interface EqualRadiusConstraint
     {

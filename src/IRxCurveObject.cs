@@ -10,8 +10,8 @@ using System.Runtime.CompilerServices;
 /// </summary>
 [System.Runtime.InteropServices.ComImport]
 [System.Runtime.InteropServices.GuidAttribute("5DF8603A-6B16-11D3-B794-0060B0F159EF")]
-[System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(16)))]
-[System.Runtime.InteropServices.InterfaceTypeAttribute(((System.Int16)(1)))]
+[System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
+[System.Runtime.InteropServices.InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIUnknown)]
 [System.Runtime.InteropServices.ComConversionLossAttribute()]
 public interface IRxCurveObject {
     [System.Runtime.InteropServices.DispIdAttribute(1610678272)]

@@ -7,13 +7,13 @@ namespace Inventor
 
 
     /// <summary>
-    /// COM dispatch-only interface (InterfaceType 2): every call goes through IDispatch by DispId,
+    /// COM dispatch-only interface (InterfaceIsIDispatch): every call goes through IDispatch by DispId,
     /// so the DispId values, not member order, must match the server's type library.
     /// </summary>
-    [TypeLibType(4096)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [DefaultMember("GetLineData")]
     [Guid("CB69F178-558E-11D3-B793-0060B0F159EF")]
-    [InterfaceType(2)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [ComImport]
     public interface Line
     {

@@ -10,10 +10,10 @@ namespace Inventor
     /// as the default member.
     /// </summary>
     [DefaultMember("GetLineData")]
-    [TypeLibType(4096)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [Guid("CB69F179-558E-11D3-B793-0060B0F159EF")]
     [ComImport]
-    [InterfaceType(2)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface Line2d
     {
         [DispId(0)]

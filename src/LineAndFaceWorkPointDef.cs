@@ -4,12 +4,12 @@ namespace Inventor
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// TypeLibType 4112 adds a flag beyond the 4096 used by sibling definitions; keep it as is so
+    /// TypeLibType adds FHidden to the FDispatchable used by sibling definitions; keep it as is so
     /// the metadata matches the type library.
     /// </summary>
-    [TypeLibType(4112)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     [Guid("28DD48CF-8D70-11D4-8DDE-0010B541CAA8")]
-    [InterfaceType(2)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [ComImport]
     public interface LineAndFaceWorkPointDef
     {

@@ -7,10 +7,10 @@ namespace Inventor
     /// Dispatch-only interface; members are resolved through DispId, so these values must match the
     /// type library exactly.
     /// </summary>
-    [TypeLibType(4096)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [Guid("28DD48C3-8D70-11D4-8DDE-0010B541CAA8")]
     [ComImport]
-    [InterfaceType(2)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface LineAndPlaneWorkAxisDef
     {
         [DispId(2130706433)]

@@ -8,9 +8,9 @@ namespace Inventor
     /// used in the other files.
     /// </summary>
     [ComImport]
-    [TypeLibType((short)0x1010)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     [Guid("46785C43-7F4A-11D4-8DDB-0010B541CAA8")]
-    [InterfaceType((short)2)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface LineAndPointWorkPlaneDef
     {
         /// <summary>

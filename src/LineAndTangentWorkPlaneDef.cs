@@ -3,12 +3,9 @@ namespace Inventor
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    /// <summary>
-    /// TypeLibType 0x1000 equals the 4096 written in the sibling files.
-    /// </summary>
-    [InterfaceType(2)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [ComImport]
-    [TypeLibType(0x1000)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [Guid("2C167869-83FF-11D4-8DDB-0010B541CAA8")]
     public interface LineAndTangentWorkPlaneDef
     {

@@ -45,17 +45,17 @@ namespace Inventor
 		kReferencedOLEFileDescriptorsObject = 50342656,
 		kReferencedOLEFileDescriptorObject = 50342400,
 		/// <summary>
-		/// Flag 0x0040 is TypeLibVarFlags.FHidden. The member stays usable from code but is marked
+		/// TypeLibVarFlags.FHidden: the member stays usable from code but is marked
 		/// hidden in the type library, so browsers and IntelliSense may not list it. Removing the
 		/// member would also remove that code from managed callers.
 		/// </summary>
-		[TypeLibVar((short)0x0040)]
+		[TypeLibVar(TypeLibVarFlags.FHidden)]
 		kAssociatedFileDescriptorsObject = 50343168,
 		/// <summary>
 		/// Hidden like the entry above. The attribute only affects how the type library presents
 		/// the member, not its value.
 		/// </summary>
-		[TypeLibVar((short)0x0040)]
+		[TypeLibVar(TypeLibVarFlags.FHidden)]
 		kAssociatedFileDescriptorObject = 50342912,
 		kFileVersionsObject = 50337280,
 		kFileVersionObject = 50337024,
@@ -173,14 +173,14 @@ namespace Inventor
 		kAssemblyComponentDefinitionsObject = 100664576,
 		kWeldsComponentDefinitionObject = 100670208,
 		/// <summary>
-		/// Marked hidden with FHidden (0x0040), the same as the file-descriptor entries above.
+		/// Marked hidden with FHidden, the same as the file-descriptor entries above.
 		/// </summary>
-		[TypeLibVar((short)0x0040)]
+		[TypeLibVar(TypeLibVarFlags.FHidden)]
 		kAssemblySolverObject = 100671232,
 		/// <summary>
 		/// Hidden, like the previous entry.
 		/// </summary>
-		[TypeLibVar((short)0x0040)]
+		[TypeLibVar(TypeLibVarFlags.FHidden)]
 		kAssemblySolverNodeObject = 100671488,
 		kDocumentsEnumeratorObject = 50349824,
 		kViewsEnumeratorObject = 50350080,
@@ -629,21 +629,21 @@ namespace Inventor
 	}
 
 	/// <summary>
-	/// This is a dispatch-only COM interface, InterfaceType 2 being
+	/// This is a dispatch-only COM interface,
 	/// ComInterfaceType.InterfaceIsIDispatch. Every call goes through IDispatch::Invoke by DispId,
-	/// so the DispId values, not the member order, decide what the application runs. TypeLibType
-	/// 0x1000 is FDispatchable. The Guid must match the application's interface or the cast from a
+	/// so the DispId values, not the member order, decide what the application runs. It is marked
+	/// FDispatchable. The Guid must match the application's interface or the cast from a
 	/// returned object fails. The collection is read-only: it offers an indexer, Type, Count and
 	/// enumeration, and nothing to add or remove items. GetEnumerator carries DispId -4
 	/// (DISPID_NEWENUM), which lets foreach work. The CustomMarshaler wraps the IEnumVARIANT the
-	/// application returns in a managed IEnumerator. TypeLibFunc 0x0001 is FRestricted, which hides
+	/// application returns in a managed IEnumerator. FRestricted hides
 	/// the method from scripting clients, but managed foreach still calls it. If the marshaler
 	/// assembly can't be loaded, enumeration fails at run time, while indexing still works.
 	/// </summary>
 	[ComImport]
 	[Guid("A94DCF5E-90E9-4F60-BB55-F65B4618ECD5")]
-	[TypeLibType((short)0x1000)]
-	[InterfaceType((short)2)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	public interface ObjectsEnumerator
 	{
 		/// <summary>
@@ -695,7 +695,7 @@ namespace Inventor
 		/// This method returns an enumerator that can be used to iterate through a collection.
 		/// </summary>
 		/// <returns>An output of type System.Collections.IEnumerator.</returns>
-		[TypeLibFunc((short)0x0001)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[DispId(-4)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.3300.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		System.Collections.IEnumerator GetEnumerator();

@@ -5,8 +5,8 @@ namespace Inventor {
 	/// </summary>
 	[System.Runtime.InteropServices.ComImportAttribute()]
 	[System.Runtime.InteropServices.GuidAttribute("8006A03A-ECC4-11D4-8DE9-0010B541CAA8")]
-	[System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-	[System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+	[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+	[System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
 	public interface Profile {		
 		[System.Runtime.InteropServices.DispIdAttribute(2130706435)]
 		Inventor.ObjectTypeEnum Type {
@@ -56,7 +56,7 @@ namespace Inventor {
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Cus" +
 			"tomMarshalers, Version=1.0.3300.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50" +
 			"a3a")]
-		[System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1)))]
+		[System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 		 System.Collections.IEnumerator GetEnumerator();
 		
 		/// <summary>

@@ -5,9 +5,9 @@ namespace Inventor {
     /// Interface Inventor.ProfileProxy
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("C7A68CCB-14FA-11D6-8E01-0010B541CAA8")]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface ProfileProxy {
         
         /// <summary>
@@ -16,7 +16,7 @@ namespace Inventor {
         [System.Runtime.InteropServices.DispIdAttribute(2130706435)]
         Inventor.ObjectTypeEnum Type {
             // The getter repeats the property's DispId. The interface is IDispatch-based
-            // (InterfaceType 2), so the call is routed by this ID. The two copies must change
+            // (InterfaceIsIDispatch), so the call is routed by this ID. The two copies must change
             // together or the get reaches a different member.
             [System.Runtime.InteropServices.DispIdAttribute(2130706435)]
             [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig))]
@@ -67,7 +67,7 @@ namespace Inventor {
         /// DispId: -4
         /// Returns an object that can iterate through the elements of the collection.
         /// </summary>
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [System.Runtime.InteropServices.DispIdAttribute(-4)]
         [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig))]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +

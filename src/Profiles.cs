@@ -5,9 +5,9 @@ namespace Inventor {
     /// Interface Inventor.Profiles
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("523EF757-245A-11D5-8DEC-0010B541CAA8")]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface Profiles {
         
         /// <summary>
@@ -54,7 +54,7 @@ namespace Inventor {
         [System.Runtime.InteropServices.DispIdAttribute(0)]
         Inventor.Profile this[[System.Runtime.InteropServices.InAttribute()] int index] {
             // DispId 0 marks the indexer as the default member. The enumerator below uses DispId
-            // -4 and is flagged restricted (TypeLibFunc 1). EnumeratorToEnumVariantMarshaler turns
+            // -4 and is flagged restricted (FRestricted). EnumeratorToEnumVariantMarshaler turns
             // the returned enumerator into an IEnumerator, which is what lets foreach walk this
             // collection.
             [System.Runtime.InteropServices.DispIdAttribute(0)]
@@ -67,7 +67,7 @@ namespace Inventor {
         /// DispId: -4
         /// Returns an object that can iterate through the elements of the collection.
         /// </summary>
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [System.Runtime.InteropServices.DispIdAttribute(-4)]
         [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig))]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +

@@ -5,9 +5,9 @@ namespace Inventor {
     /// Interface Inventor.Profiles3D
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("B1340A33-EB0D-4609-BA1E-B98A3D173794")]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface Profiles3D {
         
         /// <summary>
@@ -16,7 +16,7 @@ namespace Inventor {
         [System.Runtime.InteropServices.DispIdAttribute(2130706435)]
         Inventor.ObjectTypeEnum Type {
             // As in the other collections, the accessor's DispId duplicates the property's and
-            // both must change together. With InterfaceType 2, dispatch goes by this ID.
+            // both must change together. With InterfaceIsIDispatch, dispatch goes by this ID.
             [System.Runtime.InteropServices.DispIdAttribute(2130706435)]
             [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig))]
             get;
@@ -65,7 +65,7 @@ namespace Inventor {
         /// DispId: -4
         /// Returns an object that can iterate through the elements of the collection.
         /// </summary>
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [System.Runtime.InteropServices.DispIdAttribute(-4)]
         [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig))]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +

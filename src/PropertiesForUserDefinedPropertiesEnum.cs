@@ -8,10 +8,10 @@ namespace Inventor {
     public enum PropertiesForUserDefinedPropertiesEnum {
         
         /// <summary>
-        /// TypeLibVar 64 hides this member from type browsers. Its value 0 equals the enum's
+        /// TypeLibVarFlags.FHidden hides this member from type browsers. Its value 0 equals the enum's
         /// default value.
         /// </summary>
-        [System.Runtime.InteropServices.TypeLibVarAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibVarAttribute(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
         kDummyUserDefinedProperties = 0,
     }
 }

@@ -4,12 +4,12 @@ namespace Inventor {
     /// <summary>
     /// Enum Inventor.PropertiesFor_PrivateModelInformationEnum
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.GuidAttribute("9C88D3A4-C3EB-11D3-B79E-0060B0F159EF")]
     public enum PropertiesFor_PrivateModelInformationEnum {
         
         /// <summary>
-        /// TypeLibType 16 hides the whole enum. Its values run from 8 to 14 with no member at 0.
+        /// TypeLibTypeFlags.FHidden hides the whole enum. Its values run from 8 to 14 with no member at 0.
         /// </summary>
         kLengthUnits_PrivateModelInformation = 8,
         

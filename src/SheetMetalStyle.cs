@@ -2,15 +2,15 @@ using System;
 namespace Inventor
 {
     /// <summary>
-    /// COM interface for one sheet metal style, bound late through IDispatch (InterfaceType 2), so
+    /// COM interface for one sheet metal style, bound late through IDispatch (InterfaceIsIDispatch), so
     /// every member is resolved at call time by its DispId and a wrong DispId fails only when
-    /// called. TypeLibType 4096 marks it dispatchable; keep the Guid unchanged or the runtime
+    /// called. TypeLibTypeFlags.FDispatchable marks it dispatchable; keep the Guid unchanged or the runtime
     /// cannot match the COM object.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("46A4AA12-70D3-4BEC-B059-D285F084B979")]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface SheetMetalStyle
     {
         /// <summary>
@@ -188,8 +188,8 @@ namespace Inventor
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("5B9228F3-FB28-487E-9EC2-D948901CA89F")]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface SheetMetalStyles
     {
         [System.Runtime.InteropServices.DispIdAttribute(2130706435)]
@@ -231,11 +231,11 @@ namespace Inventor
         Inventor.SheetMetalStyle Copy([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] Inventor.SheetMetalStyle ExistingStyle, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string NewStyleName);
         /// <summary>
         /// DispId -4 is the standard COM new-enum member. The custom marshaler wraps the returned
-        /// IEnumVARIANT as an IEnumerator so foreach works, and TypeLibFunc 1 marks it restricted
+        /// IEnumVARIANT as an IEnumerator so foreach works, and FRestricted marks it restricted
         /// (hidden from script browsers).
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(-4)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig))]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
             ", CustomMarshalers, Version=1.0.3300.0, Culture=neutral, PublicKeyToken=b03f5f7" +

@@ -7,8 +7,8 @@ namespace Inventor
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("206B59AF-22A6-11D4-B7A8-0060B0F159EF")]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface Sheets
     {
         /// <summary>
@@ -36,7 +36,7 @@ namespace Inventor
         /// foreach walk the sheets.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(-4)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig))]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
             ", CustomMarshalers, Version=1.0.3300.0, Culture=neutral, PublicKeyToken=b03f5f7" +
@@ -44,11 +44,11 @@ namespace Inventor
         System.Collections.IEnumerator GetEnumerator();
 
         /// <summary>
-        /// TypeLibFunc 64 marks this member hidden, and the leading underscore keeps that name. It
+        /// FHidden marks this member hidden, and the leading underscore keeps that name. It
         /// takes the Sheet to copy as a COM interface pointer and returns the new Sheet.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(117442561)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig))]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         Inventor.Sheet _Add([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] Inventor.Sheet SheetToCopy);

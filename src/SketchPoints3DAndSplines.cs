@@ -6,14 +6,14 @@ namespace Inventor
     
     
     /// <summary>
-    /// SketchPoints3D is a dispatch-only COM interface: type 2 is InterfaceIsIDispatch and flag
-    /// 4096 is FDispatchable. Each call goes through IDispatch.Invoke with the DispId, so the
+    /// SketchPoints3D is a dispatch-only COM interface: InterfaceIsIDispatch, marked
+    /// FDispatchable. Each call goes through IDispatch.Invoke with the DispId, so the
     /// DispIds, not the member names or their order, must match the type library.
     /// </summary>
     [ComImportAttribute()]
-    [TypeLibTypeAttribute(((short)(4096)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable)]
     [GuidAttribute("3BCDEC54-2F73-4114-A7CB-ACF5E823B67D")]
-    [InterfaceTypeAttribute(((short)(2)))]
+    [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
     public interface SketchPoints3D
     {
         
@@ -69,7 +69,7 @@ namespace Inventor
         /// marshaler type string must stay exact, or the call fails at runtime when the marshaler
         /// is resolved.
         /// </summary>
-        [TypeLibFuncAttribute(((short)(1)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         [DispIdAttribute(-4)]
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshal" +
@@ -83,9 +83,9 @@ namespace Inventor
     /// closure and fit method, and its geometry and range box are 2D types.
     /// </summary>
     [ComImportAttribute()]
-    [TypeLibTypeAttribute(((short)(4096)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable)]
     [GuidAttribute("8006A048-ECC4-11D4-8DE9-0010B541CAA8")]
-    [InterfaceTypeAttribute(((short)(2)))]
+    [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
     public interface SketchSpline
     {
         
@@ -308,9 +308,9 @@ namespace Inventor
     /// it has no fit point members. Its geometry is a 3D BSplineCurve and its range box a 3D Box.
     /// </summary>
     [ComImportAttribute()]
-    [TypeLibTypeAttribute(((short)(4096)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable)]
     [GuidAttribute("61FC7221-543B-4885-9546-B700267C98D1")]
-    [InterfaceTypeAttribute(((short)(2)))]
+    [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
     public interface SketchSpline3D
     {
         
@@ -450,8 +450,8 @@ namespace Inventor
     /// </summary>
     [ComImportAttribute()]
     [GuidAttribute("933CA2AC-EC02-4BA1-9B5B-AFDEDFF20CBF")]
-    [InterfaceTypeAttribute(((short)(2)))]
-    [TypeLibTypeAttribute(((short)(4096)))]
+    [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable)]
     public interface SketchSpline3DProxy
     {
         

@@ -8,7 +8,7 @@ namespace Inventor
 	/// Declares the vtable layout of a proxy over a collinear sketch constraint, so the order of
 	/// members here must match the COM interface exactly or calls land on the wrong slot.
 	/// </summary>
-	[ComImport(), Guid("C7A68C8B-14FA-11D6-8E01-0010B541CAA8"), InterfaceType((short)1), TypeLibType((short)0x110)]
+	[ComImport(), Guid("C7A68C8B-14FA-11D6-8E01-0010B541CAA8"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FOleAutomation)]
 	public interface _IRxCollinearConstraintProxy : _IRxCollinearConstraint
 	{
 		[DispId(0x7F000003)]

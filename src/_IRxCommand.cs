@@ -6,10 +6,10 @@ using System.Runtime.InteropServices;
 namespace Inventor
 {
 	/// <summary>
-	/// InterfaceType 1 means a dual interface, so members are reached both through the vtable in
-	/// declaration order and through the dispatch ids given.
+	/// InterfaceIsIUnknown means an IUnknown-based interface, so members are reached through the
+	/// vtable in declaration order.
 	/// </summary>
-	[ComImport(), InterfaceType((short)1), TypeLibType((short)0x110), Guid("C343ED7A-A129-11D3-B799-0060B0F159EF"), DefaultMember("Type")]
+	[ComImport(), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FOleAutomation), Guid("C343ED7A-A129-11D3-B799-0060B0F159EF"), DefaultMember("Type")]
 	public interface _IRxCommand
 	{
 		/// <summary>

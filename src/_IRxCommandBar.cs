@@ -7,7 +7,7 @@ namespace Inventor
 	/// <summary>
 	/// Member order fixes the vtable slots, so members must not be reordered.
 	/// </summary>
-	[ComImport(), InterfaceType((short)1), TypeLibType((short)0x110), Guid("CBC471E9-51E7-4727-9968-83F09267AFC3")]
+	[ComImport(), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FOleAutomation), Guid("CBC471E9-51E7-4727-9968-83F09267AFC3")]
 	public interface _IRxCommandBar
 	{
 		[DispId(0x7F000003)]

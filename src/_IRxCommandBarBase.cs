@@ -8,7 +8,7 @@ namespace Inventor
 	/// Controls here uses a different dispatch id from the one on _IRxCommandBar, so the two are
 	/// not interchangeable by id.
 	/// </summary>
-	[ComImport(), InterfaceType((short)1), TypeLibType((short)0x110), Guid("8A027A50-3E05-4039-B218-E9ACC3A62929")]
+	[ComImport(), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FOleAutomation), Guid("8A027A50-3E05-4039-B218-E9ACC3A62929")]
 	public interface _IRxCommandBarBase
 	{
 		[DispId(0x7F000003)]

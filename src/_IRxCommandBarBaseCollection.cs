@@ -8,7 +8,7 @@ namespace Inventor
 	/// <summary>
 	/// Collection of command bar bases, indexed through the default member.
 	/// </summary>
-	[ComImport(), TypeLibType((short)0x110), Guid("42C78E61-A53C-4334-AA9A-D7B31A9F4211"), InterfaceType((short)1)]
+	[ComImport(), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FOleAutomation), Guid("42C78E61-A53C-4334-AA9A-D7B31A9F4211"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	public interface _IRxCommandBarBaseCollection
 	{
 		[DispId(0x7F000003)]
@@ -41,10 +41,10 @@ namespace Inventor
 			get;
 		}
 		/// <summary>
-		/// TypeLibFunc 1 hides this member; the custom marshaler wraps the COM enumerator so
+		/// FRestricted hides this member; the custom marshaler wraps the COM enumerator so
 		/// foreach works from .NET.
 		/// </summary>
-		[TypeLibFunc((short)1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.3300.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		IEnumerator GetEnumerator();

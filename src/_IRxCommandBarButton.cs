@@ -8,7 +8,7 @@ namespace Inventor
 	/// A button control; it repeats the base members so the derived interface keeps a full vtable
 	/// of its own.
 	/// </summary>
-	[ComImport(), Guid("82A32B58-EA13-4397-96F7-CA3EF11FA211"), TypeLibType((short)0x110), InterfaceType((short)1)]
+	[ComImport(), Guid("82A32B58-EA13-4397-96F7-CA3EF11FA211"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	public interface _IRxCommandBarButton : _IRxCommandBarControl
 	{
 		[DispId(0x7F000003)]

@@ -7,7 +7,7 @@ namespace Inventor
 	/// <summary>
 	/// Base control interface that buttons and pop-ups derive from.
 	/// </summary>
-	[ComImport(), InterfaceType((short)1), Guid("11718170-AB04-4229-B7D8-31F0643282DB"), TypeLibType((short)0x110)]
+	[ComImport(), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), Guid("11718170-AB04-4229-B7D8-31F0643282DB"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FOleAutomation)]
 	public interface _IRxCommandBarControl
 	{
 		[DispId(0x7F000003)]

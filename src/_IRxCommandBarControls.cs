@@ -8,7 +8,7 @@ namespace Inventor
 	/// <summary>
 	/// Collection of controls on a command bar.
 	/// </summary>
-	[ComImport(), TypeLibType((short)0x110), Guid("30E773DB-DB6A-4496-8E62-B8367EA6B481"), InterfaceType((short)1)]
+	[ComImport(), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FOleAutomation), Guid("30E773DB-DB6A-4496-8E62-B8367EA6B481"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	public interface _IRxCommandBarControls
 	{
 		[DispId(0x7F000003)]
@@ -44,13 +44,13 @@ namespace Inventor
 		/// Hidden enumerator, marshalled so .NET foreach can walk the controls.
 		/// </summary>
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.3300.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-		[MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short)1)]
+		[MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		IEnumerator GetEnumerator();
 		/// <summary>
-		/// TypeLibFunc 0x40 hides _Add; it keeps its vtable slot before Add, so it must stay
+		/// FHidden hides _Add; it keeps its vtable slot before Add, so it must stay
 		/// declared here even though Add is the visible entry point.
 		/// </summary>
-		[MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short)0x40)]
+		[MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		CommandBarControl _Add([In] BarControlTypeEnum Type, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Command, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Before, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Temporary);
 		/// <summary>

@@ -7,7 +7,7 @@ namespace Inventor
 	/// <summary>
 	/// Holds a count and accepts command bars by Add.
 	/// </summary>
-	[ComImport(), Guid("CBF0389E-22F6-4C16-8072-BBFB75A29836"), TypeLibType((short)0x110), InterfaceType((short)1)]
+	[ComImport(), Guid("CBF0389E-22F6-4C16-8072-BBFB75A29836"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	public interface _IRxCommandBarList
 	{
 		[DispId(0x7F000003)]

@@ -7,7 +7,7 @@ namespace Inventor
 	/// <summary>
 	/// A pop-up control that carries its own command bar of child controls.
 	/// </summary>
-	[ComImport(), Guid("5DAB3300-B8CE-424B-A63C-04B8D496D20E"), TypeLibType((short)0x110), InterfaceType((short)1)]
+	[ComImport(), Guid("5DAB3300-B8CE-424B-A63C-04B8D496D20E"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	public interface _IRxCommandBarPopUp : _IRxCommandBarControl
 	{
 		[DispId(0x7F000003)]

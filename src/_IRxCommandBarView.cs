@@ -7,7 +7,7 @@ namespace Inventor
 	/// <summary>
 	/// Links an environment to the command bar it shows.
 	/// </summary>
-	[ComImport(), TypeLibType((short)0x110), InterfaceType((short)1), Guid("C28318EA-A20B-42BA-93F9-BDB5791BAE1B")]
+	[ComImport(), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), Guid("C28318EA-A20B-42BA-93F9-BDB5791BAE1B")]
 	public interface _IRxCommandBarView
 	{
 		[DispId(0x7F000003)]

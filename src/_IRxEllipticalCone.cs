@@ -5,13 +5,13 @@ namespace Inventor
   
   
   /// <summary>
-  /// COM interface bound by IID only (InterfaceType 1 is IUnknown-based), so the order of members
+  /// COM interface bound by IID only (InterfaceIsIUnknown), so the order of members
   /// must match the native vtable; reordering or inserting members breaks every call after the
   /// change.
   /// </summary>
   [Guid("FA34A400-F063-11D3-B7A2-0060B0F159EF")]
-  [InterfaceType(((short)(1)))]
-  [TypeLibType(((short)(272)))]
+  [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+  [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FOleAutomation)]
   [ComImport()]
   public interface _IRxEllipticalCone
   {

@@ -8,8 +8,8 @@ namespace Inventor
   /// Same vtable-order rule as the cone binding: members must stay in the native order.
   /// </summary>
   [Guid("FA34A3FF-F063-11D3-B7A2-0060B0F159EF")]
-  [InterfaceType(((short)(1)))]
-  [TypeLibType(((short)(272)))]
+  [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+  [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FOleAutomation)]
   [ComImport()]
   public interface _IRxEllipticalCylinder
   {

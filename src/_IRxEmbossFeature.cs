@@ -9,8 +9,8 @@ namespace Inventor
   /// must list every slot in native order.
   /// </summary>
   [Guid("FC2B26C2-6874-4CDF-9FBC-8C50761FF42F")]
-  [InterfaceType(((short)(1)))]
-  [TypeLibType(((short)(272)))]
+  [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+  [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FOleAutomation)]
   [ComImport()]
   public interface _IRxEmbossFeature : _IRxPartFeature
   {

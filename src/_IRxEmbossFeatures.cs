@@ -9,8 +9,8 @@ namespace Inventor
   /// pattern.
   /// </summary>
   [Guid("77BE2C6C-42C5-47F4-A854-34476DD669B6")]
-  [InterfaceType(((short)(1)))]
-  [TypeLibType(((short)(272)))]
+  [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+  [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FOleAutomation)]
   [ComImport()]
   public interface _IRxEmbossFeatures
   {
@@ -50,11 +50,11 @@ namespace Inventor
     }
     
     /// <summary>
-    /// The custom marshaler wraps the native IEnumVARIANT so foreach works. TypeLibFunc 1 hides the
+    /// The custom marshaler wraps the native IEnumVARIANT so foreach works. FRestricted hides the
     /// member from browsers.
     /// </summary>
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-    [TypeLibFunc(((short)(1)))]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.3300.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
     System.Collections.IEnumerator GetEnumerator();
   }

@@ -9,8 +9,8 @@ namespace Inventor
   /// their bindings cannot be swapped.
   /// </summary>
   [Guid("C621F9DD-8B67-441A-B0D3-B14DFB8F2DB4")]
-  [InterfaceType(((short)(1)))]
-  [TypeLibType(((short)(272)))]
+  [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+  [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FOleAutomation)]
   [ComImport()]
   public interface _IRxEnvironment
   {
@@ -58,14 +58,14 @@ namespace Inventor
     }
     
     /// <summary>
-    /// TypeLibFunc 64 marks this member hidden in the type library. It stays declared so the vtable
+    /// FHidden marks this member hidden in the type library. It stays declared so the vtable
     /// slot order still matches.
     /// </summary>
     [DispId(50363905)]
     CommandBarView MenuBarView
     {
       [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-      [TypeLibFunc(((short)(64)))]
+      [TypeLibFunc(TypeLibFuncFlags.FHidden)]
       [return: MarshalAs(UnmanagedType.Interface)]
       get;
     }

@@ -8,8 +8,8 @@ namespace Inventor
   /// Separate interface for base environments. Its DispIds differ from those on _IRxEnvironment.
   /// </summary>
   [Guid("1F48A6D9-220D-419C-854E-BDB5DA4C0DBA")]
-  [InterfaceType(((short)(1)))]
-  [TypeLibType(((short)(272)))]
+  [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+  [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FOleAutomation)]
   [ComImport()]
   public interface _IRxEnvironmentBase
   {

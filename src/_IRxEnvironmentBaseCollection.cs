@@ -9,8 +9,8 @@ namespace Inventor
   /// their UI.
   /// </summary>
   [Guid("D1ECAC00-43ED-4A85-B125-D3E21278B5F6")]
-  [InterfaceType(((short)(1)))]
-  [TypeLibType(((short)(272)))]
+  [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+  [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FOleAutomation)]
   [ComImport()]
   public interface _IRxEnvironmentBaseCollection
   {
@@ -53,7 +53,7 @@ namespace Inventor
     /// collection.
     /// </summary>
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-    [TypeLibFunc(((short)(1)))]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.3300.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
     System.Collections.IEnumerator GetEnumerator();
     

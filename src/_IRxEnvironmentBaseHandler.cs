@@ -8,8 +8,8 @@ namespace Inventor
   /// Handler binding exposing only its type and the environment it controls.
   /// </summary>
   [Guid("215A6E17-A7FF-4EC9-A97F-9A2AF00ABC68")]
-  [InterfaceType(((short)(1)))]
-  [TypeLibType(((short)(272)))]
+  [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+  [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FOleAutomation)]
   [ComImport()]
   public interface _IRxEnvironmentBaseHandler
   {

@@ -8,8 +8,8 @@ namespace Inventor
   /// Collection of full environments, separate from the base-environment collection.
   /// </summary>
   [Guid("BAC0AE83-46CB-4901-A573-B78B90578A6D")]
-  [InterfaceType(((short)(1)))]
-  [TypeLibType(((short)(272)))]
+  [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+  [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FOleAutomation)]
   [ComImport()]
   public interface _IRxEnvironments
   {
@@ -53,7 +53,7 @@ namespace Inventor
     /// type library.
     /// </summary>
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-    [TypeLibFunc(((short)(1)))]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.3300.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
     System.Collections.IEnumerator GetEnumerator();
   }

@@ -3,12 +3,12 @@ namespace Inventor {
     
     /// <summary>
     /// COM interface imported from the type library; member order sets the vtable layout, so
-    /// members must not be reordered, added or removed. InterfaceType 1 makes it dual, callable by
-    /// vtable or through IDispatch.
+    /// members must not be reordered, added or removed. InterfaceIsIUnknown makes it callable by
+    /// vtable only.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)272)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     [System.Runtime.InteropServices.GuidAttribute("32DCDE34-5104-45F1-BA31-AEE9DA6381EC")]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute((short)1)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     [System.Reflection.DefaultMemberAttribute("Type")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface _IRxKeyboardEvents {

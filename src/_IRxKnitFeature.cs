@@ -6,9 +6,9 @@ namespace Inventor {
     /// _IRxPartFeature, so the members here shadow those of the base interface and must keep the
     /// same shape.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)272)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     [System.Runtime.InteropServices.GuidAttribute("4DF6BC64-7104-4AC2-88BE-489F3DABA77C")]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute((short)1)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface _IRxKnitFeature : Inventor._IRxPartFeature {
         

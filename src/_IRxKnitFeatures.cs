@@ -4,9 +4,9 @@ namespace Inventor {
     /// <summary>
     /// Collection interface for knit features; its vtable order is fixed by the declaration order.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)272)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     [System.Runtime.InteropServices.GuidAttribute("9BB6204D-AA78-4541-A880-C3AFD0064A13")]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute((short)1)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface _IRxKnitFeatures {
         
@@ -44,11 +44,11 @@ namespace Inventor {
         }
         
         /// <summary>
-        /// TypeLibFunc 1 hides this member in the type library. The custom marshaler wraps the COM
+        /// FRestricted hides this member in the type library. The custom marshaler wraps the COM
         /// IEnumVARIANT as a .NET IEnumerator, which is what lets foreach work over the collection.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)1))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
             ", CustomMarshalers, Version=1.0.3300.0, Culture=neutral, PublicKeyToken=b03f5f7f11" +
             "d50a3a")]

@@ -5,9 +5,9 @@ namespace Inventor {
     /// 2D counterpart of _IRxLine, with its own GUID and its own DispIds; GetLineData is again the
     /// default member.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)272)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     [System.Runtime.InteropServices.GuidAttribute("CB69F16F-558E-11D3-B793-0060B0F159EF")]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute((short)1)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     [System.Reflection.DefaultMemberAttribute("GetLineData")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface _IRxLine2d {

@@ -5,9 +5,9 @@ namespace Inventor {
     /// Definition of a work point placed where a line meets a face. The vtable order follows the
     /// declaration order.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)272)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     [System.Runtime.InteropServices.GuidAttribute("28DD48AD-8D70-11D4-8DDE-0010B541CAA8")]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute((short)1)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface _IRxLineAndFaceWorkPointDef {
         

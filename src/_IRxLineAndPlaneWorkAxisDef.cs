@@ -4,9 +4,9 @@ namespace Inventor {
     /// <summary>
     /// Definition of a work axis built from a line and a plane; its Parent is the WorkAxis.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)272)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     [System.Runtime.InteropServices.GuidAttribute("28DD48A1-8D70-11D4-8DDE-0010B541CAA8")]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute((short)1)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface _IRxLineAndPlaneWorkAxisDef {
         

@@ -4,9 +4,9 @@ namespace Inventor {
     /// <summary>
     /// Definition of a work plane built from a line and a point; its Parent is the WorkPlane.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)272)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     [System.Runtime.InteropServices.GuidAttribute("46785C35-7F4A-11D4-8DDB-0010B541CAA8")]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute((short)1)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface _IRxLineAndPointWorkPlaneDef {
         

@@ -60,11 +60,11 @@ namespace Inventor
 
         /// <summary>
         /// The custom marshaler wraps the IEnumVARIANT from the COM object as a .NET IEnumerator,
-        /// which is what lets foreach walk the entities. TypeLibFunc flag 1 marks the method
+        /// which is what lets foreach walk the entities. TypeLibFuncFlags.FRestricted marks the method
         /// restricted, hiding it from type-library browsers.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.TypeLibFunc((short)1)]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.3300.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         System.Collections.IEnumerator GetEnumerator();
 
@@ -160,7 +160,7 @@ namespace Inventor
         /// Same enumerator marshaling and restricted flag as on the 2D path.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.TypeLibFunc((short)1)]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.3300.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         System.Collections.IEnumerator GetEnumerator();
 
@@ -239,7 +239,7 @@ namespace Inventor
         /// Enumerates ProfilePath items through the same custom marshaler as the path interfaces.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.TypeLibFunc((short)1)]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.3300.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         System.Collections.IEnumerator GetEnumerator();
 
@@ -335,7 +335,7 @@ namespace Inventor
         /// Enumerates Profile items; the marshaler wraps the COM enumerator so foreach works.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.TypeLibFunc((short)1)]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.3300.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         System.Collections.IEnumerator GetEnumerator();
 
@@ -399,7 +399,7 @@ namespace Inventor
         /// Enumerates Profile3D items through the same custom marshaler.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.TypeLibFunc((short)1)]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.3300.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         System.Collections.IEnumerator GetEnumerator();
 

@@ -6,12 +6,12 @@ namespace Inventor
     
     
     /// <summary>
-    /// Flags 272 combine FOleAutomation and FHidden. InterfaceType 1 means IUnknown-only binding,
+    /// InterfaceIsIUnknown means IUnknown-only binding,
     /// so calls go by vtable slot, and members must stay in this declared order.
     /// </summary>
-    [TypeLibType(((short)(272)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FOleAutomation)]
     [Guid("33ADD510-420A-4CAF-9DE6-607B712B3DBA")]
-    [InterfaceType(((short)(1)))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     [ComImport()]
     public interface _IRxRevolutionAndHeightCoilExtent : _IRxPartFeatureExtent {
         

@@ -9,9 +9,9 @@ namespace Inventor
     /// Collection interface bound by vtable slot. Adding or moving a member shifts every later slot
     /// and misroutes calls.
     /// </summary>
-    [TypeLibType(((short)(272)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FOleAutomation)]
     [Guid("2D2640DC-7264-4235-8156-1AA2AF95CB15")]
-    [InterfaceType(((short)(1)))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     [ComImport()]
     public interface _IRxRevolveFeatures {
         
@@ -46,12 +46,12 @@ namespace Inventor
         }
         
         /// <summary>
-        /// Restricted function (TypeLibFunc 1). The custom marshaler wraps the returned
+        /// Restricted function (FRestricted). The custom marshaler wraps the returned
         /// IEnumVARIANT as an IEnumerator, which is what lets foreach walk the collection. The
         /// split assembly name concatenates to one string that must stay exact.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Cu" +
             "stomMarshalers, Version=1.0.3300.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50" +
             "a3a")]

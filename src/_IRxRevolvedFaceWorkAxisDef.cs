@@ -10,9 +10,9 @@ namespace Inventor
     /// different order here than in the other interfaces. That order is the slot layout, so it must
     /// not be sorted to match them.
     /// </summary>
-    [TypeLibType(((short)(272)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FOleAutomation)]
     [Guid("28DD489D-8D70-11D4-8DDE-0010B541CAA8")]
-    [InterfaceType(((short)(1)))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     [ComImport()]
     public interface _IRxRevolvedFaceWorkAxisDef {
         

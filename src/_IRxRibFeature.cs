@@ -10,9 +10,9 @@ namespace Inventor
     /// COM interface in .NET inherits no vtable slots. The whole list must match the server's slot
     /// order.
     /// </summary>
-    [TypeLibType(((short)(272)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FOleAutomation)]
     [Guid("939AADEA-5707-4A53-AC3B-7EF23AE5BD96")]
-    [InterfaceType(((short)(1)))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     [ComImport()]
     public interface _IRxRibFeature : _IRxPartFeature {
         

@@ -8,9 +8,9 @@ namespace Inventor
     /// Same layout as the revolve feature collection but with no Add methods. Members bind by
     /// vtable slot, so their order must match the server's.
     /// </summary>
-    [TypeLibType(((short)(272)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FOleAutomation)]
     [Guid("39224121-BB19-4441-A74E-D093366AC637")]
-    [InterfaceType(((short)(1)))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     [ComImport()]
     public interface _IRxRibFeatures {
         
@@ -50,7 +50,7 @@ namespace Inventor
         /// IEnumerator so foreach works, and its split type name must concatenate exactly.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Cu" +
             "stomMarshalers, Version=1.0.3300.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50" +
             "a3a")]
