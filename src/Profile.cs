@@ -11,14 +11,14 @@ namespace Inventor {
 		[System.Runtime.InteropServices.DispIdAttribute(2130706435)]
 		Inventor.ObjectTypeEnum Type {
 			// There is no managed body here; the runtime forwards the getter to the COM object.
-			[System.Runtime.CompilerServices.MethodImpl(((System.Runtime.CompilerServices.MethodImplOptions)(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)))]
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 			[System.Runtime.InteropServices.DispIdAttribute(2130706435)]
 			get;
 		}
 		
 		[System.Runtime.InteropServices.DispIdAttribute(2130706433)]
 		Inventor.Application Application {
-			[System.Runtime.CompilerServices.MethodImpl(((System.Runtime.CompilerServices.MethodImplOptions)(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)))]
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 			[System.Runtime.InteropServices.DispIdAttribute(2130706433)]
 			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
 			get;
@@ -29,7 +29,7 @@ namespace Inventor {
 		/// </summary>
 		[System.Runtime.InteropServices.DispIdAttribute(2130706438)]
 		int Count {
-			[System.Runtime.CompilerServices.MethodImpl(((System.Runtime.CompilerServices.MethodImplOptions)(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)))]
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 			[System.Runtime.InteropServices.DispIdAttribute(2130706438)]
 			get;
 		}
@@ -40,7 +40,7 @@ namespace Inventor {
 		/// </summary>
 		[System.Runtime.InteropServices.DispIdAttribute(0)]
 		Inventor.ProfilePath this[[System.Runtime.InteropServices.InAttribute()] int index] {
-			[System.Runtime.CompilerServices.MethodImpl(((System.Runtime.CompilerServices.MethodImplOptions)(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)))]
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 			[System.Runtime.InteropServices.DispIdAttribute(0)]
 			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
 			get;
@@ -52,7 +52,7 @@ namespace Inventor {
 		/// browsers. The marshaler is loaded by the assembly name in this string.
 		/// </summary>
 		[System.Runtime.InteropServices.DispIdAttribute(-4)]
-		[System.Runtime.CompilerServices.MethodImpl(((System.Runtime.CompilerServices.MethodImplOptions)(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)))]
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Cus" +
 			"tomMarshalers, Version=1.0.3300.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50" +
 			"a3a")]
@@ -64,7 +64,7 @@ namespace Inventor {
 		/// </summary>
 		[System.Runtime.InteropServices.DispIdAttribute(2130706434)]
 		Inventor.PlanarSketch Parent {
-			[System.Runtime.CompilerServices.MethodImpl(((System.Runtime.CompilerServices.MethodImplOptions)(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)))]
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 			[System.Runtime.InteropServices.DispIdAttribute(2130706434)]
 			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
 			get;
@@ -72,7 +72,7 @@ namespace Inventor {
 		
 		[System.Runtime.InteropServices.DispIdAttribute(2130706452)]
 		Inventor.AttributeSets AttributeSets {
-			[System.Runtime.CompilerServices.MethodImpl(((System.Runtime.CompilerServices.MethodImplOptions)(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)))]
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 			[System.Runtime.InteropServices.DispIdAttribute(2130706452)]
 			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
 			get;
@@ -83,7 +83,7 @@ namespace Inventor {
 		/// omitted.
 		/// </summary>
 		[System.Runtime.InteropServices.DispIdAttribute(2130706454)]
-		[System.Runtime.CompilerServices.MethodImpl(((System.Runtime.CompilerServices.MethodImplOptions)(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)))]
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		 void GetReferenceKey([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref System.Array ReferenceKey, [System.Runtime.InteropServices.InAttribute()] int KeyContext = 0);
 	}
 }

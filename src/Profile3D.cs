@@ -12,14 +12,14 @@ namespace Inventor {
 		Inventor.ObjectTypeEnum Type {
 			// The runtime supplies this getter by forwarding to the COM object; nothing is
 			// implemented in managed code.
-			[System.Runtime.CompilerServices.MethodImpl(((System.Runtime.CompilerServices.MethodImplOptions)(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)))]
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 			[System.Runtime.InteropServices.DispIdAttribute(2130706435)]
 			get;
 		}
 		
 		[System.Runtime.InteropServices.DispIdAttribute(2130706433)]
 		Inventor.Application Application {
-			[System.Runtime.CompilerServices.MethodImpl(((System.Runtime.CompilerServices.MethodImplOptions)(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)))]
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 			[System.Runtime.InteropServices.DispIdAttribute(2130706433)]
 			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
 			get;
@@ -30,7 +30,7 @@ namespace Inventor {
 		/// </summary>
 		[System.Runtime.InteropServices.DispIdAttribute(2130706438)]
 		int Count {
-			[System.Runtime.CompilerServices.MethodImpl(((System.Runtime.CompilerServices.MethodImplOptions)(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)))]
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 			[System.Runtime.InteropServices.DispIdAttribute(2130706438)]
 			get;
 		}
@@ -41,7 +41,7 @@ namespace Inventor {
 		/// </summary>
 		[System.Runtime.InteropServices.DispIdAttribute(0)]
 		Inventor.ProfilePath3D this[[System.Runtime.InteropServices.InAttribute()] int index] {
-			[System.Runtime.CompilerServices.MethodImpl(((System.Runtime.CompilerServices.MethodImplOptions)(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)))]
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 			[System.Runtime.InteropServices.DispIdAttribute(0)]
 			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
 			get;
@@ -53,7 +53,7 @@ namespace Inventor {
 		/// type browsers.
 		/// </summary>
 		[System.Runtime.InteropServices.DispIdAttribute(-4)]
-		[System.Runtime.CompilerServices.MethodImpl(((System.Runtime.CompilerServices.MethodImplOptions)(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)))]
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Cus" +
 			"tomMarshalers, Version=1.0.3300.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50" +
 			"a3a")]
@@ -65,7 +65,7 @@ namespace Inventor {
 		/// </summary>
 		[System.Runtime.InteropServices.DispIdAttribute(2130706434)]
 		Inventor.Sketch3D Parent {
-			[System.Runtime.CompilerServices.MethodImpl(((System.Runtime.CompilerServices.MethodImplOptions)(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)))]
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 			[System.Runtime.InteropServices.DispIdAttribute(2130706434)]
 			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
 			get;
@@ -73,7 +73,7 @@ namespace Inventor {
 		
 		[System.Runtime.InteropServices.DispIdAttribute(2130706452)]
 		Inventor.AttributeSets AttributeSets {
-			[System.Runtime.CompilerServices.MethodImpl(((System.Runtime.CompilerServices.MethodImplOptions)(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)))]
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 			[System.Runtime.InteropServices.DispIdAttribute(2130706452)]
 			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
 			get;
@@ -83,7 +83,7 @@ namespace Inventor {
 		/// ReferenceKey is in/out by ref and is filled by the call. Omitting KeyContext passes 0.
 		/// </summary>
 		[System.Runtime.InteropServices.DispIdAttribute(2130706454)]
-		[System.Runtime.CompilerServices.MethodImpl(((System.Runtime.CompilerServices.MethodImplOptions)(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)))]
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		 void GetReferenceKey([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref System.Array ReferenceKey, [System.Runtime.InteropServices.InAttribute()] int KeyContext = 0);
 	}
 }

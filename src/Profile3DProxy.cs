@@ -14,7 +14,7 @@ namespace Inventor {
 		/// </summary>
 		[System.Runtime.InteropServices.DispIdAttribute(2130706435)]
 		Inventor.ObjectTypeEnum Type {
-			[System.Runtime.CompilerServices.MethodImpl(((System.Runtime.CompilerServices.MethodImplOptions)(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)))]
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 			[System.Runtime.InteropServices.DispIdAttribute(2130706435)]
 			get;
 		}
@@ -22,7 +22,7 @@ namespace Inventor {
 		[System.Runtime.InteropServices.DispIdAttribute(2130706433)]
 		Inventor.Application Application {
 			// The getter has no managed body; the runtime forwards it to the COM object.
-			[System.Runtime.CompilerServices.MethodImpl(((System.Runtime.CompilerServices.MethodImplOptions)(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)))]
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 			[System.Runtime.InteropServices.DispIdAttribute(2130706433)]
 			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
 			get;
@@ -30,7 +30,7 @@ namespace Inventor {
 		
 		[System.Runtime.InteropServices.DispIdAttribute(2130706438)]
 		int Count {
-			[System.Runtime.CompilerServices.MethodImpl(((System.Runtime.CompilerServices.MethodImplOptions)(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)))]
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 			[System.Runtime.InteropServices.DispIdAttribute(2130706438)]
 			get;
 		}
@@ -41,7 +41,7 @@ namespace Inventor {
 		/// </summary>
 		[System.Runtime.InteropServices.DispIdAttribute(0)]
 		Inventor.ProfilePath3D this[[System.Runtime.InteropServices.InAttribute()] int index] {
-			[System.Runtime.CompilerServices.MethodImpl(((System.Runtime.CompilerServices.MethodImplOptions)(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)))]
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 			[System.Runtime.InteropServices.DispIdAttribute(0)]
 			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
 			get;
@@ -52,7 +52,7 @@ namespace Inventor {
 		/// foreach works, and the restricted flag hides the method from browsers.
 		/// </summary>
 		[System.Runtime.InteropServices.DispIdAttribute(-4)]
-		[System.Runtime.CompilerServices.MethodImpl(((System.Runtime.CompilerServices.MethodImplOptions)(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)))]
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Cus" +
 			"tomMarshalers, Version=1.0.3300.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50" +
 			"a3a")]
@@ -61,7 +61,7 @@ namespace Inventor {
 		
 		[System.Runtime.InteropServices.DispIdAttribute(2130706434)]
 		Inventor.Sketch3D Parent {
-			[System.Runtime.CompilerServices.MethodImpl(((System.Runtime.CompilerServices.MethodImplOptions)(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)))]
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 			[System.Runtime.InteropServices.DispIdAttribute(2130706434)]
 			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
 			get;
@@ -69,7 +69,7 @@ namespace Inventor {
 		
 		[System.Runtime.InteropServices.DispIdAttribute(2130706452)]
 		Inventor.AttributeSets AttributeSets {
-			[System.Runtime.CompilerServices.MethodImpl(((System.Runtime.CompilerServices.MethodImplOptions)(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)))]
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 			[System.Runtime.InteropServices.DispIdAttribute(2130706452)]
 			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
 			get;
@@ -79,7 +79,7 @@ namespace Inventor {
 		/// The caller's array is passed by ref and filled by the call. KeyContext defaults to 0.
 		/// </summary>
 		[System.Runtime.InteropServices.DispIdAttribute(2130706454)]
-		[System.Runtime.CompilerServices.MethodImpl(((System.Runtime.CompilerServices.MethodImplOptions)(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)))]
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		 void GetReferenceKey([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref System.Array ReferenceKey, [System.Runtime.InteropServices.InAttribute()] int KeyContext = 0);
 		
 		/// <summary>
@@ -88,7 +88,7 @@ namespace Inventor {
 		/// </summary>
 		[System.Runtime.InteropServices.DispIdAttribute(67114033)]
 		Inventor.Profile3D NativeObject {
-			[System.Runtime.CompilerServices.MethodImpl(((System.Runtime.CompilerServices.MethodImplOptions)(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)))]
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 			[System.Runtime.InteropServices.DispIdAttribute(67114033)]
 			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
 			get;
@@ -100,7 +100,7 @@ namespace Inventor {
 		/// </summary>
 		[System.Runtime.InteropServices.DispIdAttribute(67114035)]
 		Inventor.ComponentOccurrence ContainingOccurrence {
-			[System.Runtime.CompilerServices.MethodImpl(((System.Runtime.CompilerServices.MethodImplOptions)(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)))]
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 			[System.Runtime.InteropServices.DispIdAttribute(67114035)]
 			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
 			get;

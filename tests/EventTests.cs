@@ -5,7 +5,7 @@ using StandIn;
 using Xunit;
 
 /// <summary>
-/// Job 15: handlers added with += on an interaction events object, and sinks that a caller
+/// Handlers added with += on an interaction events object, and sinks that a caller
 /// implements itself, receive what the application fires by DispId.
 /// </summary>
 public class EventTests
