@@ -629,8 +629,8 @@ namespace Inventor
 	}
 
 	/// <summary>
-	/// This is a dispatch-only COM interface,
-	/// ComInterfaceType.InterfaceIsIDispatch. Every call goes through IDispatch::Invoke by DispId,
+	/// This is a dispatch-only COM interface
+	/// (ComInterfaceType.InterfaceIsIDispatch). Every call goes through IDispatch::Invoke by DispId,
 	/// so the DispId values, not the member order, decide what the application runs. It is marked
 	/// FDispatchable. The Guid must match the application's interface or the cast from a
 	/// returned object fails. The collection is read-only: it offers an indexer, Type, Count and
